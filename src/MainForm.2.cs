@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BLL;
 using Common;
 using System.Media;
 

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Common;
-using MG400BLL;
 using System.Diagnostics;
 
 namespace MG400

@@ -2,13 +2,11 @@ using System;
 using System.Windows.Forms;
 using MG400.小界面;
 using Common;
-using KangCtrl;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Diagnostics;
 using System.IO;
 using CSharpWin;
-using BLL;
 
 namespace MG400
 {

@@ -5,15 +5,8 @@ using System.Resources;
 using System.Windows.Forms;
 
 using Common;
-using LMScrollBar;
-using TRzUsbMg;
 using MG400.小界面;
-using MG400BLL;
-using MG400DAL;
-using MG400Model;
 using System.Net.NetworkInformation;
-using MG400.fausing;
-using GT200.GT200;
 
 namespace MG400
 {
@@ -740,7 +733,6 @@ namespace MG400
         {
 
         }
-        int doubleValue = 1;
         /// <summary>
         /// Each double-click toggles between two images, and doubleValue alternates 1, 2, 1.
         /// </summary>

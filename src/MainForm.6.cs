@@ -4,15 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 using CSharpWin;
 using Common;
-using Common.ProductInterface;
-using Common.USB;
-using MG400.Config;
-using MG400.Macro;
-using MG400.Macro.KeyboardMacro;
-using MG400.MouseDataEntity;
 using MG400.小界面;
 
-using Common.Mid_Level_Common;
 using System.Xml;
 using System.Text;
 

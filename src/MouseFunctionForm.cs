@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Common;
-using MG400.MG400BLL;
 using System.Threading;
 using MG400.小界面;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using MG400.MouseDataEntity;
 using Common;
 
 

@@ -1,12 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using MG400.Macro;
-using MG400.MouseDataEntity;
-using MG400.Other;
 using Common;
 using CSharpWin;
-using MG400.Macro.KeyboardMacro;
 
 
 namespace MG400.小界面

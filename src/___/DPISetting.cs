@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Common;
 using CSharpWin;
-using Common.USB;
-using Common.ProductInterface;
 
 namespace MG400.小界面
 {

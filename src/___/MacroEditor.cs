@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace MG400.小界面
+{
+    public class MacroEditor : Form
+    {
+        public MacroEditor(MainForm main)
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace MG400.小界面
+{
+    public class MessageBoxEx : Form
+    {
+    }
+}
