@@ -53,6 +53,27 @@ namespace MG400
         }
 
         /// <summary>
+        /// A number badge opens the function picker for the diagram button it names (the pairing
+        /// of btnNum1_MouseEnter); one picker at a time, until its close message (0x465) frees it.
+        /// </summary>
+        private void btnNum1_Click(object sender, EventArgs e)
+        {
+            if (_FunctionFrom != null)
+                return;
+            ImageButton[] buttons = { btnLeft, btnReght, btnForward, btnBack, btnMid, btnUp, btnDown, btnDPIA, btnDPIJ };
+            ImageButton btn = buttons[Convert.ToInt16(((ImageButton)sender).Tag) - 1];
+            _Cmd = MouseCmdList[btn.value];
+            _Cmd.KeyName = btn.DefaultName;
+            _FunctionFrom = new MouseFunctionForm(_handle, _Cmd);
+            _FunctionFrom.MouseEntity_event += entity =>
+            {
+                entity.btn.Text = entity.KeyName;
+                entity.btn.Invalidate();
+            };
+            _FunctionFrom.Show();
+        }
+
+        /// <summary>
         /// The profile's wheel lines, double-click speed and report rate.
         /// </summary>
         public void LoadGjigongneng(string path)

@@ -889,6 +889,7 @@ namespace MG400
             this.btnNum1.Tag = "1";
             this.btnNum1.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum1.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum1.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum1
             // 
@@ -942,6 +943,7 @@ namespace MG400
             this.btnNum2.Tag = "2";
             this.btnNum2.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum2.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum2.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum2
             // 
@@ -995,6 +997,7 @@ namespace MG400
             this.btnNum3.Tag = "3";
             this.btnNum3.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum3.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum3.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum3
             // 
@@ -1048,6 +1051,7 @@ namespace MG400
             this.btnNum4.Tag = "4";
             this.btnNum4.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum4.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum4.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum4
             // 
@@ -1101,6 +1105,7 @@ namespace MG400
             this.btnNum5.Tag = "5";
             this.btnNum5.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum5.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum5.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum5
             // 
@@ -1153,6 +1158,7 @@ namespace MG400
             this.btnNum6.Tag = "6";
             this.btnNum6.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum6.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum6.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum6
             // 
@@ -1206,6 +1212,7 @@ namespace MG400
             this.btnNum7.Tag = "7";
             this.btnNum7.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum7.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum7.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum7
             // 
@@ -1259,6 +1266,7 @@ namespace MG400
             this.btnNum8.Tag = "8";
             this.btnNum8.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum8.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum8.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum8
             // 
@@ -1312,6 +1320,7 @@ namespace MG400
             this.btnNum9.Tag = "9";
             this.btnNum9.MouseEnter += new System.EventHandler(this.btnNum1_MouseEnter);
             this.btnNum9.MouseLeave += new System.EventHandler(this.btnNum1_MouseLeave);
+            this.btnNum9.Click += new System.EventHandler(this.btnNum1_Click);
             // 
             // labNum9
             // 

@@ -37,6 +37,15 @@ int SendMessage(void *hwnd, int msg, int wParam, int lParam)
     return 0;
 }
 
+/* A message to a window that is gone is dropped, as Windows drops it, instead of Xlib's default
+   handler ending the process. */
+static int ignore_error(Display *d, XErrorEvent *e)
+{
+    (void)d;
+    (void)e;
+    return 0;
+}
+
 int PostMessage(void *hwnd, unsigned int msg, int wParam, int lParam)
 {
     XEvent ev;
@@ -45,6 +54,7 @@ int PostMessage(void *hwnd, unsigned int msg, int wParam, int lParam)
     pthread_mutex_lock(&lock);
     if (display == NULL) {
         display = XOpenDisplay(NULL);
+        XSetErrorHandler(ignore_error);
         if (display != NULL)
             post_atom = XInternAtom(display, "_SWF_PostMessageAtom", False);
     }

@@ -84,9 +84,17 @@ namespace MG400.Tests
 
         public static void Close(FrmMain host)
         {
+            // The reader thread waits in a read: one more answer of the mouse lets it end.
+            MyHID hid = DeviceInfo._HID;
+            if (!hid.endthread)
+            {
+                hid.endthread = true;
+                hid.Write(new byte[] { (byte)Report.HID, (byte)HIDCMDTYPE.HID_GETSTATE, 0, 0, 0, 0, 0, 0 });
+                Pump(ms: 300);
+            }
             if (!host.IsDisposed)
                 host.Dispose();
-            DeviceInfo._HID.Close();
+            hid.Close();
             Pump(ms: 50);
         }
 

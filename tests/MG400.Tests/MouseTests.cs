@@ -1,0 +1,150 @@
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Common;
+using Common.Entity;
+using Xunit;
+using static MG400.Tests.TestApp;
+
+namespace MG400.Tests
+{
+    /// <summary>
+    /// The mouse: Apply, the mouse's own reports, the packing rules and the no-device path.
+    /// </summary>
+    public class MouseTests
+    {
+        [Fact]
+        public void ApplySendsTheChangesAndTheNextStartShowsThem()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    Assert.True(form.isHaveDevice);
+                    Get<CSharpWin.TrackBarEx>(form, "DPIX1").Value = 5;
+                    Call(form, "DPIX1_Scroll", null, null);
+                    Call(form, "imageButton14_MouseDown", Get<ImageButton>(form, "imageButton13"), Left);
+                    Call(form, "btnScrollUp_MouseDown", null, Left);
+                    OpenMenu(form, "btnMid");
+                    Pick(form, "toolStripMenuItem7");
+                    Call(form, "btnOk_Click", null, null);
+                    Assert.True(DeviceInfo._HID.isSuccessOK);
+                    Close(host);
+                });
+                Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 C9 05 05 06 03 08 11")), string.Join("\n", mouse.Lines));
+                Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 CB 21 FF 00 CD 00 00")), string.Join("\n", mouse.Lines));
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path, keepProfiles: true);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    Assert.Equal("1250", Get<Label>(form, "labX1").Text);
+                    Assert.Equal("500", Get<Label>(form, "labRp").Text);
+                    Assert.Equal("4", Get<Label>(form, "textBox").Text);
+                    Assert.Equal("Play/Pause", Get<ImageButton>(form, "btnMid").Text);
+                    Close(host);
+                });
+            }
+        }
+
+        [Fact]
+        public void TheMouseDpiButtonHighlightsTheNewLevel()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    mouse.Send("dpi");
+                    Assert.True(Pump(() => Get<Label>(form, "lv2").ForeColor == Color.Red, 5000), "level 2 not highlighted");
+                    Assert.Equal(Color.White, Get<Label>(form, "lv1").ForeColor);
+                    Assert.Contains(Application.OpenForms.OfType<MouseTitiy>(), f => f.Visible);
+                    mouse.Send("rate");
+                    Assert.True(Pump(() => Get<Label>(form, "labRPtxt").ForeColor == Color.Red, 5000), "rate not highlighted");
+                    Assert.Equal("500", Get<Label>(form, "labRp").Text);
+                    foreach (MouseTitiy pop in Application.OpenForms.OfType<MouseTitiy>().ToArray())
+                        pop.Dispose();
+                    Close(host);
+                });
+            }
+        }
+
+        [Fact]
+        public void KeyCombinationAndMacroPackets()
+        {
+            Ui(() =>
+            {
+                FrmMain host = Start();
+                MainForm form = host.mainForm;
+                NewMouseEntity cmd = form.MouseCmdList[2];
+                cmd.buff = new byte[] { 162, 160, 65, 0x70, 0, 0, 0, 0 };
+                Assert.Equal(new byte[] { 6, 0xCC, 2, 3, 4, 58, 0, 0 }, form.KeyHotPack(cmd));
+
+                CmdHookWholeEntity hook = new CmdHookWholeEntity();
+                hook.Events.Add(new CmdHookWholeEntity.HookEvent { Down = true, KeyCode = 162, Delay = 0 });
+                hook.Events.Add(new CmdHookWholeEntity.HookEvent { Down = false, KeyCode = 66, Delay = 300 });
+                form.ReadMacroType[2] = "1,5";
+                var packs = form.MacroPack(cmd, hook);
+                Assert.Equal(new byte[] { 6, 0xCD, 2, 1, 5, 2, 0, 0 }, packs[0]);
+                Assert.Equal(new byte[] { 6, 0xCE, 2, 1, 1, 0, 0, 0 }, packs[1]);
+                Assert.Equal(new byte[] { 6, 0xCE, 2, 0, 0, 5, 0x01, 0x2C }, packs[2]);
+                Close(host);
+            });
+        }
+
+        [Fact]
+        public void WithoutAMouseApplySendsAndSavesNothing()
+        {
+            Ui(() =>
+            {
+                FrmMain host = Start();
+                MainForm form = host.mainForm;
+                string before = System.IO.File.ReadAllText(MainForm.m_sCurConfigFile);
+                Call(form, "btnSetting_Click", null, null);
+                OpenMenu(form, "btnMid");
+                Pick(form, "toolStripMenuItem7");
+                Call(form, "btnOk_Click", null, null);
+                Assert.Empty(DeviceInfo.SendMacroDataCount);
+                Assert.Equal(before, System.IO.File.ReadAllText(MainForm.m_sCurConfigFile));
+                Close(host);
+            });
+        }
+
+        [Fact]
+        public void ABadgeOpensOnePickerForItsButtonUntilItCloses()
+        {
+            Ui(() =>
+            {
+                FrmMain host = Start();
+                MainForm form = host.mainForm;
+                ImageButton badge = Get<ImageButton>(form, "btnNum5");
+                Call(form, "btnNum1_Click", badge, null);
+                MouseFunctionForm picker = form._FunctionFrom;
+                Assert.Same(form.MouseCmdList[0], picker._Cmd);
+                Call(form, "btnNum1_Click", badge, null);
+                Assert.Same(picker, form._FunctionFrom);
+
+                ComboBox category = Get<ComboBox>(picker, "myfunction");
+                category.SelectedIndex = 2;
+                ListBox list = Get<ListBox>(picker, "listBox");
+                list.SelectedIndex = 0;
+                Call(picker, "listBox_MouseClick", list, Left);
+                Call(picker, "button2_Click", null, null);
+                Assert.True(Pump(() => form._FunctionFrom == null, 3000), "the picker was not freed");
+                NewMouseEntity cmd = form.MouseCmdList[0];
+                Assert.Equal("Play/Pause", Get<ImageButton>(form, "btnMid").Text);
+                Assert.Equal(new byte[] { 0x21, 0xFF, 0, 0xCD }, new[] { cmd.Byte3, cmd.Byte4, cmd.Byte5, cmd.Byte6 });
+                Assert.True(cmd.Send);
+                Call(form, "btnNum1_Click", badge, null);
+                Assert.NotNull(form._FunctionFrom);
+                form._FunctionFrom.Close();
+                Close(host);
+            });
+        }
+    }
+}
