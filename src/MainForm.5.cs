@@ -374,7 +374,8 @@ namespace MG400
         }
         /// <summary>
         /// Restores the default function of every button in PanList whose trimmed text equals Key.
-        /// It updates the shared _Cmd, the button text and DeviceInfo.KeyFunction, then rewrites
+        /// It points the shared _Cmd at that button's entry and updates it, the button text and
+        /// DeviceInfo.KeyFunction, then rewrites
         /// the key list in the profile file. The switch is on the diagram Tag, which is also the
         /// KeyFunction index: 0 middle, 1 forward, 2 back, 3 DPIA, 4 DPIJ, 5 left, 6 right, 7 up, 8
         /// down.
@@ -389,13 +390,14 @@ namespace MG400
                     if (btn.Text.Trim() == Key.Trim())
                     {
                         int t = Convert.ToInt16(btn.Tag);
+                        _Cmd = MouseCmdList[t];
                        
                             switch (t)
                             {
                                 case 0:
                                     // Byte3 is the mouse index plus 17, so MouseIndex 5 gives 22.
-                                    // MouseIndex is read from _Cmd as it stands and is not set in
-                                    // this method. Exactly one of Byte4, Byte5 and Byte6 carries a
+                                    // MouseIndex is the matched button's, as _Cmd was set to its
+                                    // entry above. Exactly one of Byte4, Byte5 and Byte6 carries a
                                     // single set bit naming the default function, and that bit
                                     // differs per case.
                                     _Cmd.Byte3 = (byte)(_Cmd.MouseIndex + 17);
