@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Common;
 using Common.Entity;
+using MG400.小界面;
 using Xunit;
 using static MG400.Tests.TestApp;
 
@@ -45,6 +46,70 @@ namespace MG400.Tests
                     Assert.Equal("500", Get<Label>(form, "labRp").Text);
                     Assert.Equal("4", Get<Label>(form, "textBox").Text);
                     Assert.Equal("Play/Pause", Get<ImageButton>(form, "btnMid").Text);
+                    Close(host);
+                });
+            }
+        }
+
+        [Fact]
+        public void ApplySendsAndSavesKeyCombinationDpiSwitchAndMacro()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    CmdHookWholeEntity hook = new CmdHookWholeEntity { Name = "Combo A" };
+                    hook.Events.Add(new CmdHookWholeEntity.HookEvent { Down = true, KeyCode = 65, Delay = 0 });
+                    hook.Events.Add(new CmdHookWholeEntity.HookEvent { Down = false, KeyCode = 65, Delay = 120 });
+                    MyXML.EditHooks(MainForm.m_sCurConfigFile, new System.Collections.Generic.List<CmdHookWholeEntity> { hook });
+                    form.InitMacro(MainForm.m_sCurConfigFile);
+
+                    OpenMenu(form, "btnMid");
+                    WhenShown<KeyHot>(d =>
+                    {
+                        Call(d, "KeyHot_KeyDown", d, new KeyEventArgs(Keys.ControlKey | Keys.Control));
+                        Call(d, "KeyHot_KeyDown", d, new KeyEventArgs(Keys.A | Keys.Control));
+                        Call(Get<ImageButton>(d, "btnOk"), "OnClick", System.EventArgs.Empty);
+                    });
+                    Pick(form, "键盘ToolStripMenuItem");
+                    OpenMenu(form, "btnForward");
+                    WhenShown<DPISetting>(d =>
+                    {
+                        Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
+                        Get<QQTextBox>(d, "qqTextBox1").Text = "7";
+                        Call(Get<ImageButton>(d, "btnSt"), "OnClick", System.EventArgs.Empty);
+                    });
+                    Pick(form, "toolStripMenuItem10");
+                    OpenMenu(form, "btnBack");
+                    WhenShown<MacroType>(d =>
+                    {
+                        Get<QQRadioButton[]>(d, "radios")[1].PerformClick();
+                        Get<NumericUpDown>(d, "numCount").Value = 5;
+                        Call(Get<ImageButton>(d, "btnOk"), "OnClick", System.EventArgs.Empty);
+                    });
+                    ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
+                    Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+                    Call(form, "btnOk_Click", null, null);
+                    Close(host);
+                });
+                foreach (string report in new[] { "06 CC 00 01 04 00 00 00", "06 CB 22 F6 03 00 07 00",
+                    "06 CD 02 01 05 02 00 00", "06 CE 02 01 00 04 00 00", "06 CE 02 00 00 04 00 78" })
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv " + report)), report + "\n" + string.Join("\n", mouse.Lines));
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path, keepProfiles: true);
+                    MainForm form = host.mainForm;
+                    Assert.Equal("Keyboard Function", Get<ImageButton>(form, "btnMid").Text);
+                    Assert.True(form.MouseCmdList[0].isKeySend);
+                    Assert.Equal(new byte[] { 162, 65, 0, 0, 0, 0, 0, 0 }, form.MouseCmdList[0].buff);
+                    Assert.Equal("DPI Quick Switch", Get<ImageButton>(form, "btnForward").Text);
+                    Assert.Equal(3, form.MouseCmdList[1].Byte5);
+                    Assert.Equal(7, form.MouseCmdList[1].Time);
+                    Assert.Equal("Combo A", Get<ImageButton>(form, "btnBack").Text);
+                    Assert.Equal("1,5", form.ReadMacroType[2]);
                     Close(host);
                 });
             }
