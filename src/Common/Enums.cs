@@ -26,7 +26,9 @@ namespace Common
         HID_MACRO_HEAD = 0xCD,
         /// <summary>06 CE button down(1)/up(0) modifier key delayHigh delayLow: one macro event.</summary>
         HID_MACRO_DATA = 0xCE,
-        /// <summary>06 CF Byte4 (Byte5 &lt;&lt; 4 | Byte6) Byte7: the light.</summary>
+        /// <summary>06 CF Byte4 (Byte5 &lt;&lt; 4 | Byte6) Byte7: the light. Byte4 the mode (0 off, 1 steady,
+        /// 2 breathing, 3 colour cycle), Byte5 the colour (0-15), Byte6 the brightness (0-15), Byte7 the
+        /// speed (0-15).</summary>
         HID_LIGHT = 0xCF,
         /// <summary>06 A0 type: the mouse took the report of that type.</summary>
         HID_ACK = 0xA0,
