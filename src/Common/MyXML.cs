@@ -106,18 +106,6 @@ namespace Common
             doc.Save(path);
         }
 
-        /// <summary>
-        /// The light's three values (MyHID.myLight's order), or nothing.
-        /// </summary>
-        public static ArrayList ReadLight(string path)
-        {
-            ArrayList list = new ArrayList();
-            string data = ReadText(path, "Light");
-            if (data != string.Empty)
-                list.AddRange(data.Split(' '));
-            return list;
-        }
-
         public static void EditLight(string path, byte light0, byte light1, byte light2)
         {
             EditText(path, "Light", light0 + " " + light1 + " " + light2);

@@ -14,6 +14,14 @@ namespace MG400.Tests
     /// </summary>
     public class LightAndVersionTests
     {
+        /// <summary>The light saved in the current profile.</summary>
+        private static string SavedLight()
+        {
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.Load(MainForm.m_sCurConfigFile);
+            return doc.DocumentElement["Light"].InnerText;
+        }
+
         private static byte[] Light(MainForm form)
         {
             NewMouseEntity cmd = form.LightColorCmd;
@@ -50,7 +58,7 @@ namespace MG400.Tests
                     });
                     Call(form, "imageButton10_MouseUp", Get<ImageButton>(form, "btnLed"), Left);
                     Assert.True(mouse.WaitFor(l => l == "recv 06 CF 02 C7 09 00 00 00"), "the mouse did not get the light");
-                    Assert.Equal(new object[] { "2", "199", "9" }, MyXML.ReadLight(MainForm.m_sCurConfigFile).ToArray());
+                    Assert.Equal("2 199 9", SavedLight());
                     // The mouse's next state answer (as the next start asks for it) shows the new light.
                     form.LightColorCmd = new NewMouseEntity();
                     DeviceInfo._HID.Write(new byte[] { (byte)Report.HID, (byte)HIDCMDTYPE.HID_GETSTATE, 0, 0, 0, 0, 0, 0 });
@@ -80,7 +88,7 @@ namespace MG400.Tests
                     Call(form, "imageButton10_MouseUp", Get<ImageButton>(form, "btnLed"), Left);
                     Pump(ms: 300);
                     Assert.Equal(new byte[] { 1, 5, 10, 3 }, Light(form));
-                    Assert.Equal(new object[] { "1", "90", "3" }, MyXML.ReadLight(MainForm.m_sCurConfigFile).ToArray());
+                    Assert.Equal("1 90 3", SavedLight());
                     Assert.DoesNotContain(mouse.Lines, l => l.StartsWith("recv 06 CF"));
                     Close(host);
                 });
