@@ -59,15 +59,7 @@ namespace MG400.小界面
                 label.BackColor = Color.Transparent;
                 label.ForeColor = Color.White;
             }
-            foreach (ImageButton button in new[] { btnOk, btnCancel })
-            {
-                button.BackColor = Color.Transparent;
-                button.ForeColor = Color.White;
-                button.NormalImage = Properties.Resources.btnNormal;
-                button.HoverImage = Properties.Resources.btnHover;
-                button.DownImage = Properties.Resources.btnDown;
-                button.SizeMode = PictureBoxSizeMode.AutoSize;
-            }
+            DialogLook.TextButtons(btnOk, btnCancel);
             Controls.AddRange(new Control[] { labTitle, labTip, labKeys, btnOk, btnCancel });
             Load += KeyHot_Load;
             KeyDown += KeyHot_KeyDown;

@@ -62,15 +62,7 @@ namespace MG400.小界面
             btnCancel.SetBounds(173, 214, 77, 28);
             btnOk.DialogResult = DialogResult.OK;
             btnCancel.DialogResult = DialogResult.Cancel;
-            foreach (ImageButton button in new[] { btnOk, btnCancel })
-            {
-                button.BackColor = Color.Transparent;
-                button.ForeColor = Color.White;
-                button.NormalImage = Properties.Resources.btnNormal;
-                button.HoverImage = Properties.Resources.btnHover;
-                button.DownImage = Properties.Resources.btnDown;
-                button.SizeMode = PictureBoxSizeMode.AutoSize;
-            }
+            DialogLook.TextButtons(btnOk, btnCancel);
             Controls.Add(labTitle);
             Controls.AddRange(labs);
             Controls.AddRange(rbMode);

@@ -63,15 +63,7 @@ namespace MG400.小界面
                 control.BackColor = Color.Transparent;
                 control.ForeColor = Color.White;
             }
-            foreach (ImageButton button in new[] { btnOk, btnCancel })
-            {
-                button.BackColor = Color.Transparent;
-                button.ForeColor = Color.White;
-                button.NormalImage = Properties.Resources.btnNormal;
-                button.HoverImage = Properties.Resources.btnHover;
-                button.DownImage = Properties.Resources.btnDown;
-                button.SizeMode = PictureBoxSizeMode.AutoSize;
-            }
+            DialogLook.TextButtons(btnOk, btnCancel);
             // The count box comes first, so that no option is focused (and so checked) when shown.
             Controls.AddRange(new Control[] { numCount, labTitle, radios[0], labCount, labTimes, radios[1], radios[2], btnOk, btnCancel });
             Load += MacroType_Load;

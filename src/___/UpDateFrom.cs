@@ -36,12 +36,7 @@ namespace MG400.小界面
                 label.ForeColor = Color.White;
             }
             btnClose.SetBounds(111, 110, 77, 28);
-            btnClose.BackColor = Color.Transparent;
-            btnClose.ForeColor = Color.White;
-            btnClose.NormalImage = Properties.Resources.btnNormal;
-            btnClose.HoverImage = Properties.Resources.btnHover;
-            btnClose.DownImage = Properties.Resources.btnDown;
-            btnClose.SizeMode = PictureBoxSizeMode.AutoSize;
+            DialogLook.TextButtons(btnClose);
             btnClose.DialogResult = DialogResult.OK;
             Controls.AddRange(new Control[] { labTitle, labSW, labFW, btnClose });
             Load += UpDateFrom_Load;
