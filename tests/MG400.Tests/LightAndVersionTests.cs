@@ -28,11 +28,6 @@ namespace MG400.Tests
             return new[] { cmd.Byte4, cmd.Byte5, cmd.Byte6, cmd.Byte7 };
         }
 
-        private static void Click(Form dialog, string button)
-        {
-            Call(Get<ImageButton>(dialog, button), "OnClick", EventArgs.Empty);
-        }
-
         [Fact]
         public void LedSendsTheChangedLightToTheMouseAndItsNextStateShowsIt()
         {

@@ -16,11 +16,6 @@ namespace MG400.Tests
     /// </summary>
     public class MacroEditorTests
     {
-        private static void Click(Form form, string button)
-        {
-            Call(Get<ImageButton>(form, button), "OnClick", EventArgs.Empty);
-        }
-
         private static void Key(Form form, Keys key, bool down)
         {
             Call(form, down ? "OnKeyDown" : "OnKeyUp", new KeyEventArgs(key));

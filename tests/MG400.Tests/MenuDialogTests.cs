@@ -23,11 +23,6 @@ namespace MG400.Tests
             Call(dialog, down ? "KeyHot_KeyDown" : "KeyHot_KeyUp", dialog, new KeyEventArgs(key));
         }
 
-        private static void Click(ImageButton button)
-        {
-            Call(button, "OnClick", EventArgs.Empty);
-        }
-
         [Fact]
         public void AKeyCombinationReachesTheBufferAndTheButton()
         {
@@ -42,7 +37,7 @@ namespace MG400.Tests
                     Press(d, Keys.ControlKey | Keys.Control);
                     Press(d, Keys.A | Keys.Control);
                     Assert.Equal("LControlKey + A", Get<Label>(d, "labKeys").Text);
-                    Click(Get<ImageButton>(d, "btnOk"));
+                    Click(d, "btnOk");
                 });
                 Pick(form, "键盘ToolStripMenuItem");
                 Assert.Equal(new byte[] { 162, 65, 0, 0, 0, 0, 0, 0 }, cmd.buff);
@@ -73,7 +68,7 @@ namespace MG400.Tests
                     // A press after all keys are released starts a new combination.
                     Press(d, Keys.C);
                     Assert.Equal("C", Get<Label>(d, "labKeys").Text);
-                    Click(Get<ImageButton>(d, "btnCancel"));
+                    Click(d, "btnCancel");
                 });
                 Pick(form, "键盘ToolStripMenuItem");
                 WhenShown<KeyHot>(d =>
@@ -111,7 +106,7 @@ namespace MG400.Tests
                     Assert.Equal(5, count.Value);
                     radios[2].PerformClick();
                     count.Value = 3;
-                    Click(Get<ImageButton>(d, "btnOk"));
+                    Click(d, "btnOk");
                 });
                 ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
                 Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
@@ -140,7 +135,7 @@ namespace MG400.Tests
                     Assert.True(Get<QQRadioButton[]>(d, "radios")[0].Checked);
                     Assert.Equal(1, Get<NumericUpDown>(d, "numCount").Value);
                     Get<QQRadioButton[]>(d, "radios")[1].PerformClick();
-                    Click(Get<ImageButton>(d, "btnCancel"));
+                    Click(d, "btnCancel");
                 });
                 ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
                 Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
@@ -167,7 +162,7 @@ namespace MG400.Tests
                     Assert.NotNull(Get<ImageButton>(d, "btnSt").NormalImage);
                     Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
                     Get<QQTextBox>(d, "qqTextBox1").Text = "7";
-                    Click(Get<ImageButton>(d, "btnSt"));
+                    Click(d, "btnSt");
                 });
                 Pick(form, "toolStripMenuItem10");
                 Assert.Equal(new byte[] { 0x21, 246, 3 }, new[] { cmd.Byte3, cmd.Byte4, cmd.Byte5 });
@@ -176,7 +171,7 @@ namespace MG400.Tests
                 Assert.Equal("DPI Quick Switch", Get<ImageButton>(form, "btnMid").Text);
 
                 OpenMenu(form, "btnForward");
-                WhenShown<DPISetting>(d => Click(Get<ImageButton>(d, "imageButton3")));
+                WhenShown<DPISetting>(d => Click(d, "imageButton3"));
                 Pick(form, "toolStripMenuItem10");
                 Assert.Equal("Page Forward", Get<ImageButton>(form, "btnForward").Text);
                 Assert.False(form.MouseCmdList[1].DPISetting);
@@ -192,6 +187,9 @@ namespace MG400.Tests
                 FrmMain host = Start();
                 MainForm form = host.mainForm;
                 string file = Path.Combine(Folder, "MG400.exe");
+                // Mono's file dialog reopens in the folder it remembers from the last run (a folder
+                // that may be gone, where it hangs): start it without that memory.
+                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
                 OpenMenu(form, "btnMid");
                 // Mono's file dialog: the file name box, then Open.
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -227,7 +225,7 @@ namespace MG400.Tests
                 Title tip = Dialog<Title>();
                 Assert.Equal(MainForm.CurrentLanList[146], Get<Label>(tip, "labText").Text);
                 Assert.False(Get<ContextMenuStrip>(form, "csIE").Visible);
-                Click(Get<ImageButton>(tip, "btnClose"));
+                Click(tip, "btnClose");
                 Assert.True(tip.IsDisposed);
                 OpenMenu(form, "btnLeft");
                 Title again = Dialog<Title>();

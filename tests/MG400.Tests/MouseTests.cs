@@ -72,7 +72,7 @@ namespace MG400.Tests
                     {
                         Call(d, "KeyHot_KeyDown", d, new KeyEventArgs(Keys.ControlKey | Keys.Control));
                         Call(d, "KeyHot_KeyDown", d, new KeyEventArgs(Keys.A | Keys.Control));
-                        Call(Get<ImageButton>(d, "btnOk"), "OnClick", System.EventArgs.Empty);
+                        Click(d, "btnOk");
                     });
                     Pick(form, "键盘ToolStripMenuItem");
                     OpenMenu(form, "btnForward");
@@ -80,7 +80,7 @@ namespace MG400.Tests
                     {
                         Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
                         Get<QQTextBox>(d, "qqTextBox1").Text = "7";
-                        Call(Get<ImageButton>(d, "btnSt"), "OnClick", System.EventArgs.Empty);
+                        Click(d, "btnSt");
                     });
                     Pick(form, "toolStripMenuItem10");
                     OpenMenu(form, "btnBack");
@@ -88,7 +88,7 @@ namespace MG400.Tests
                     {
                         Get<QQRadioButton[]>(d, "radios")[1].PerformClick();
                         Get<NumericUpDown>(d, "numCount").Value = 5;
-                        Call(Get<ImageButton>(d, "btnOk"), "OnClick", System.EventArgs.Empty);
+                        Click(d, "btnOk");
                     });
                     ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
                     Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));

@@ -141,6 +141,12 @@ namespace MG400.Tests
             Call(form, "csIE_ItemClicked", Get<ContextMenuStrip>(form, "csIE"), new ToolStripItemClickedEventArgs(clicked));
         }
 
+        /// <summary>Clicks a picture button of a form, as the user does.</summary>
+        public static void Click(Form form, string button)
+        {
+            Call(Get<ImageButton>(form, button), "OnClick", EventArgs.Empty);
+        }
+
         /// <summary>Clicks a diagram button, which opens its function menu.</summary>
         public static void OpenMenu(MainForm form, string button)
         {
