@@ -92,13 +92,22 @@ namespace MG400.小界面
 
         private byte Code(Keys key)
         {
+            return (byte)SideKey(key, right);
+        }
+
+        /// <summary>
+        /// The left or right key's own code of Ctrl, Shift and Alt (as ConvertToSpecialIndex
+        /// expects them); any other key as it is.
+        /// </summary>
+        public static Keys SideKey(Keys key, bool right)
+        {
             if (key == Keys.ControlKey)
                 key = right ? Keys.RControlKey : Keys.LControlKey;
             else if (key == Keys.ShiftKey)
                 key = right ? Keys.RShiftKey : Keys.LShiftKey;
             else if (key == Keys.Menu)
                 key = right ? Keys.RMenu : Keys.LMenu;
-            return (byte)key;
+            return key;
         }
 
         private void KeyHot_KeyDown(object sender, KeyEventArgs e)

@@ -203,7 +203,7 @@ namespace MG400.小界面
             if (!recording)
                 return;
             e.SuppressKeyPress = true;
-            int key = e.KeyCode == Keys.ShiftKey ? 160 : e.KeyCode == Keys.ControlKey ? 162 : e.KeyCode == Keys.Menu ? 164 : (int)e.KeyCode;
+            int key = (int)KeyHot.SideKey(e.KeyCode, false);
             List<HookEvent> events = entity.Events;
             if (down && events.Count > 0 && events[events.Count - 1].Down && events[events.Count - 1].KeyCode == key)
                 return;
