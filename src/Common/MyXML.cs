@@ -128,8 +128,11 @@ namespace Common
 
         public static void EditDPISetting(string path, string btnName, int mode, int time)
         {
-            EditButton(path, btnName, "DPIMode", mode.ToString());
-            EditButton(path, btnName, "DPITime", time.ToString());
+            XmlDocument doc = Load(path);
+            XmlElement button = Button(doc, btnName, true);
+            button.SetAttribute("DPIMode", mode.ToString());
+            button.SetAttribute("DPITime", time.ToString());
+            doc.Save(path);
         }
 
         /// <summary>
