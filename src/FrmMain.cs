@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
 using Common;
@@ -20,6 +21,8 @@ namespace MG400
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = mainForm.Size;
             Controls.Add(mainForm);
+            // The right-click menu also opens on the empty window, while MainForm is hidden.
+            ContextMenuStrip = mainForm.ContextMenuStrip;
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -42,10 +45,10 @@ namespace MG400
                     mainForm.SetLangage();
                     mainForm.RPData(RateIndex(m.LParam.ToInt32()));
                     mainForm.LightData();
-                    mainForm.haiyuan(wParam);
+                    mainForm.haiyuan(mainForm.seletDPILV = wParam);
                     break;
                 case WindowsMessage.WM_HID_DPI:
-                    mainForm.haiyuan(wParam);
+                    mainForm.haiyuan(mainForm.seletDPILV = wParam);
                     Image image = Properties.Resources.ResourceManager.GetObject("_" + wParam) as Image;
                     if (image != null)
                         new MouseTitiy(image).Show();
@@ -53,6 +56,11 @@ namespace MG400
                 case WindowsMessage.WM_HID_RATE:
                     mainForm.RPData(RateIndex(wParam));
                     mainForm.setPanel();
+                    break;
+                case WindowsMessage.WM_HID_LAUNCH:
+                    string program = MyXML.ReadRunPath(MainForm.m_sCurConfigFile, mainForm.MouseCmdList[wParam].btn.Name);
+                    if (program != string.Empty)
+                        Process.Start(program);
                     break;
                 case WindowsMessage.WM_FUNCTION_CLOSE:
                     mainForm._FunctionFrom = null;

@@ -269,6 +269,7 @@ namespace MG400
                     default:
                         break;
                 }
+                mouseEntity.Send = true;
                 // keyvalue is refilled from the entity on every pass, so after the loop it holds
                 // only the last button's bytes.
                 keyvalue[0] = mouseEntity.ID;

@@ -198,7 +198,7 @@ namespace MG400
                 if (cmd.isKeySend)
                     MyXML.EditKeyHot(path, cmd.btn.Name, string.Join(" ", cmd.buff));
                 if (cmd.DPISetting)
-                    MyXML.EditDPISetting(path, cmd.btn.Name, cmd.Byte5, cmd.Time);
+                    MyXML.EditDPISetting(path, cmd.btn.Name, cmd.Byte5, (byte)cmd.Time);
             }
             MyXML.EditSaveMacroListData(path, macros);
         }

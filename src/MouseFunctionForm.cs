@@ -477,6 +477,14 @@ namespace MG400
             // Every confirmed action is sent with ID 6 and command type 0xCB; only Byte3 to Byte6
             // vary by action.
             _Cmd.Send = true;
+            // Recorded as the function menu records a pick: the function number (a Default entry's
+            // is the button's default function, the quick switch's the menu's 37), no key
+            // combination, and a DPI switch only for the quick switch.
+            int number = Convert.ToInt32(b.Description);
+            DeviceInfo.KeyFunction[_Cmd.MouseIndex] = number == 36 ? 37 : number < 100 ? number : new[] { 27, 3, 2, 33, 34 }[number - 100];
+            _Cmd.FunctionKey = DeviceInfo.KeyFunction[_Cmd.MouseIndex].ToString();
+            _Cmd.isKeySend = false;
+            _Cmd.DPISetting &= number == 36;
             _Cmd.ID = (byte)(6);
             _Cmd.CmdType = 0xCB;
             switch (b.Description)
@@ -493,13 +501,13 @@ namespace MG400
                 case "2":
                     _Cmd.Byte3 = (byte)(_Cmd.MouseIndex + 0x11);
                     _Cmd.Byte4 = 0;
-                    _Cmd.Byte5 = 2;
+                    _Cmd.Byte5 = 4;
                     _Cmd.Byte6 = 0;
                     break;
                 case "3":
                     _Cmd.Byte3 = (byte)(_Cmd.MouseIndex + 0x11);
                     _Cmd.Byte4 = 0;
-                    _Cmd.Byte5 = 4;
+                    _Cmd.Byte5 = 2;
                     _Cmd.Byte6 = 0;
                     break;
                 case "4":

@@ -10,7 +10,7 @@ namespace Common
 
     /// <summary>
     /// Byte 1 of a report: what it carries. The program sends C0 and C9 to CF; the mouse answers
-    /// with A0, C1, C2 and C3.
+    /// with A0 and C1 to C4.
     /// </summary>
     public enum HIDCMDTYPE : byte
     {
@@ -38,6 +38,9 @@ namespace Common
         HID_DPIBUTTON = 0xC2,
         /// <summary>06 C3 rate: the mouse's own report-rate button was pressed.</summary>
         HID_RATEBUTTON = 0xC3,
+        /// <summary>06 C4 button: a button (0-8, InitEntity's order) whose function is Launch Program
+        /// (F7 22) was pressed.</summary>
+        HID_LAUNCH = 0xC4,
     }
 
     /// <summary>
@@ -68,6 +71,8 @@ namespace Common
         WM_HID_DPI = WM_USER + 0x111,
         /// <summary>The mouse's report-rate button: wParam is the rate code.</summary>
         WM_HID_RATE = WM_USER + 0x112,
+        /// <summary>A Launch Program button was pressed: wParam is the button.</summary>
+        WM_HID_LAUNCH = WM_USER + 0x113,
         /// <summary>MouseFunctionForm closed.</summary>
         WM_FUNCTION_CLOSE = 0x465,
     }

@@ -138,6 +138,9 @@ namespace Common
                     CurRPRate = report[2];
                     FileIO.PostMessage(frmMainHandle, (uint)WindowsMessage.WM_HID_RATE, report[2], 0);
                     break;
+                case HIDCMDTYPE.HID_LAUNCH:
+                    FileIO.PostMessage(frmMainHandle, (uint)WindowsMessage.WM_HID_LAUNCH, report[2], 0);
+                    break;
             }
         }
     }

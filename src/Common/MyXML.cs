@@ -140,13 +140,20 @@ namespace Common
         /// </summary>
         public static string ReadKeyHot(string path, string btnName)
         {
-            XmlElement button = Button(Load(path), btnName, false);
-            return button == null ? string.Empty : button.GetAttribute("KeyHot");
+            return ReadButton(path, btnName, "KeyHot");
         }
 
         public static void EditKeyHot(string path, string btnName, string keys)
         {
             EditButton(path, btnName, "KeyHot", keys);
+        }
+
+        /// <summary>
+        /// The program that a Launch Program button starts, or nothing.
+        /// </summary>
+        public static string ReadRunPath(string path, string btnName)
+        {
+            return ReadButton(path, btnName, "RunPath");
         }
 
         public static void EditRunPath(string path, string btnName, string runPath)
@@ -274,6 +281,12 @@ namespace Common
             XmlElement added = (XmlElement)buttons.AppendChild(doc.CreateElement("Button"));
             added.SetAttribute("Name", btnName);
             return added;
+        }
+
+        private static string ReadButton(string path, string btnName, string attribute)
+        {
+            XmlElement button = Button(Load(path), btnName, false);
+            return button == null ? string.Empty : button.GetAttribute(attribute);
         }
 
         private static void EditButton(string path, string btnName, string attribute, string value)

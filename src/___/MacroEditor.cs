@@ -164,9 +164,14 @@ namespace MG400.小界面
             // Names are trimmed, as the function menu's entries are when a button takes one.
             if (change.ShowDialog() != DialogResult.OK || change.nametext.Trim() == string.Empty)
                 return;
+            string old = hooks[index].Name;
             item.Title = hooks[index].Name = Unique(change.nametext.Trim(), hooks[index]);
             listMacro.Invalidate();
             Save();
+            // The buttons that run it keep it under its new name, on screen and in the profile.
+            foreach (NewMouseEntity cmd in main.MouseCmdList.FindAll(c => c.FunctionKey == "42" && c.FunctionName == old))
+                cmd.btn.Text = cmd.FunctionName = item.Title;
+            MyXML.EditSaveMacroListData(MainForm.m_sCurConfigFile, Array.ConvertAll(MyXML.FindSaveMacroListData(MainForm.m_sCurConfigFile), n => n == old ? item.Title : n));
         }
 
         private void btnRecord_Click(object sender, EventArgs e)

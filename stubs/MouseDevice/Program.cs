@@ -2,7 +2,8 @@
 // where the settings program opens it as its HID device node and exchanges 8-byte reports
 // (see HIDCMDTYPE in src/Common/Enums.cs). Runs under Mono on Linux.
 // Usage: mono MouseDevice.exe PATH [--stay]
-//   stdin: "dpi" / "rate" press the mouse's own buttons, "state" prints the kept state, "quit" ends.
+//   stdin: "dpi" / "rate" press the mouse's own buttons, "press N" presses button N (1-9, state's
+//   buttons 0-8), "state" prints the kept state, "quit" ends.
 //   --stay: keep running after the end of standard input (until killed or "quit").
 using System;
 using System.Collections.Generic;
@@ -88,11 +89,23 @@ static class Program
                 Print("rate button: rate " + RateText(rate));
                 Send(new byte[] { 6, 0xC3, rate, 0, 0, 0, 0, 0 });
             }
+            else if (line.StartsWith("press ")) Press(line.Substring(6).Trim());
             else if (line == "state") Print(StateText());
-            else if (line.Length > 0) Print("commands: dpi, rate, state, quit");
+            else if (line.Length > 0) Print("commands: dpi, rate, press N, state, quit");
         }
         RemoveLink();
         return 0;
+    }
+
+    // A button's press reaches the program only when its kept function is Launch Program (F7 22).
+    static void Press(string arg)
+    {
+        int n;
+        if (!int.TryParse(arg, out n) || n < 1 || n > 9) { Print("press N: N is 1-9"); return; }
+        byte[] f = function[n - 1];
+        if (f[1] != 0xF7 || f[2] != 0x22) { Print("button " + (n - 1) + " pressed: function " + Hex(f) + ", nothing reported"); return; }
+        Print("button " + (n - 1) + " pressed: Launch Program, reported");
+        Send(new byte[] { 6, 0xC4, (byte)(n - 1), 0, 0, 0, 0, 0 });
     }
 
     static int Fail(string what)

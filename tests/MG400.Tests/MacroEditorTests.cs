@@ -110,6 +110,54 @@ namespace MG400.Tests
         }
 
         [Fact]
+        public void RenamingAMacroKeepsTheButtonThatRunsItOnItForTheMouseAndTheNextStart()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    CmdHookWholeEntity hook = new CmdHookWholeEntity { Name = "Macro 1" };
+                    hook.Events.Add(new CmdHookWholeEntity.HookEvent { Down = true, KeyCode = 65 });
+                    hook.Events.Add(new CmdHookWholeEntity.HookEvent { Down = false, KeyCode = 65, Delay = 50 });
+                    MyXML.EditHooks(MainForm.m_sCurConfigFile, new List<CmdHookWholeEntity> { hook });
+                    form.InitMacro(MainForm.m_sCurConfigFile);
+                    OpenMenu(form, "btnForward");
+                    WhenShown<MacroType>(d => Click(d, "btnOk"));
+                    ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
+                    Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+                    Call(form, "btnOk_Click", null, null);
+                    WhenShown<MacroEditor>(editor =>
+                    {
+                        WhenShown<ChangeMacroName>(change =>
+                        {
+                            Get<TextBox>(change, "textBox1").Text = "Fire";
+                            Click(change, "btnOk");
+                        });
+                        Click(editor, "btnRename");
+                        Click(editor, "btnClose");
+                    });
+                    Call(form, "imageButton12_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
+                    Assert.Equal("Fire", Get<ImageButton>(form, "btnForward").Text);
+                    Assert.Equal("Fire", MyXML.FindSaveMacroListData(MainForm.m_sCurConfigFile)[1]);
+                    Call(form, "btnOk_Click", null, null);
+                    Close(host);
+                });
+                // Both Applies send the head and the two events.
+                Assert.Equal(2, mouse.Lines.Count(l => l.StartsWith("recv 06 CD 01 00 01 02")));
+                Assert.Equal(2, mouse.Lines.Count(l => l.StartsWith("recv 06 CE 01 00 00 04 00 32")));
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path, keepProfiles: true);
+                    Assert.Equal("Fire", Get<ImageButton>(host.mainForm, "btnForward").Text);
+                    Close(host);
+                });
+            }
+        }
+
+        [Fact]
         public void RecordingKeepsLeftModifierCodesAndTheDelaysBetweenKeysForTheMouse()
         {
             Ui(() =>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -180,38 +181,53 @@ namespace MG400.Tests
         }
 
         [Fact]
-        public void LaunchProgramSavesTheChosenFileForTheButtonInTheProfile()
+        public void LaunchProgramSavesTheChosenFileAndAPressOfTheButtonStartsIt()
         {
-            Ui(() =>
+            string file = Path.Combine(Path.GetTempPath(), "mg400-launch-" + Guid.NewGuid().ToString("N").Substring(0, 8));
+            File.WriteAllText(file, "#!/bin/sh\ntouch \"$0.ran\"\n");
+            Process.Start("chmod", "+x " + file).WaitForExit();
+            using (MouseDevice mouse = new MouseDevice())
             {
-                FrmMain host = Start();
-                MainForm form = host.mainForm;
-                string file = Path.Combine(Folder, "MG400.exe");
-                // Mono's file dialog reopens in the folder it remembers from the last run (a folder
-                // that may be gone, where it hangs): start it without that memory.
-                File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
-                OpenMenu(form, "btnMid");
-                // Mono's file dialog: the file name box, then Open.
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) =>
+                Ui(() =>
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.AcceptButton != null);
-                    if (dialog == null)
-                        return;
-                    timer.Dispose();
-                    dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                    dialog.AcceptButton.PerformClick();
-                };
-                timer.Start();
-                Pick(form, "launchProgramToolStripMenuItem");
-                XmlDocument profile = new XmlDocument();
-                profile.Load(MainForm.m_sCurConfigFile);
-                Assert.Equal(file, ((XmlElement)profile.SelectSingleNode("/ConfigFile/Buttons/Button[@Name='btnMid']")).GetAttribute("RunPath"));
-                NewMouseEntity cmd = form.MouseCmdList[0];
-                Assert.Equal(new byte[] { 0x21, 0xF7, 0x22, 0 }, new[] { cmd.Byte3, cmd.Byte4, cmd.Byte5, cmd.Byte6 });
-                Assert.Equal("Launch Program", Get<ImageButton>(form, "btnMid").Text);
-                Close(host);
-            });
+                    FrmMain host = Start(mouse.Path);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    // Mono's file dialog reopens in the folder it remembers from the last run (a folder
+                    // that may be gone, where it hangs): start it without that memory.
+                    File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), ".mono", "mwf_config"));
+                    OpenMenu(form, "btnMid");
+                    // Mono's file dialog: the file name box, then Open.
+                    System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.AcceptButton != null);
+                        if (dialog == null)
+                            return;
+                        timer.Dispose();
+                        dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                        dialog.AcceptButton.PerformClick();
+                    };
+                    timer.Start();
+                    Pick(form, "launchProgramToolStripMenuItem");
+                    XmlDocument profile = new XmlDocument();
+                    profile.Load(MainForm.m_sCurConfigFile);
+                    Assert.Equal(file, ((XmlElement)profile.SelectSingleNode("/ConfigFile/Buttons/Button[@Name='btnMid']")).GetAttribute("RunPath"));
+                    NewMouseEntity cmd = form.MouseCmdList[0];
+                    Assert.Equal(new byte[] { 0x21, 0xF7, 0x22, 0 }, new[] { cmd.Byte3, cmd.Byte4, cmd.Byte5, cmd.Byte6 });
+                    Assert.Equal("Launch Program", Get<ImageButton>(form, "btnMid").Text);
+                    Call(form, "btnOk_Click", null, null);
+
+                    // Page Forward (button 2) has another function: its press starts nothing.
+                    mouse.Send("press 2");
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("button 1 pressed")), string.Join("\n", mouse.Lines));
+                    Pump(ms: 500);
+                    Assert.False(File.Exists(file + ".ran"));
+                    mouse.Send("press 1");
+                    Assert.True(Pump(() => File.Exists(file + ".ran"), 5000), "the chosen program did not start");
+                    Close(host);
+                });
+            }
         }
 
         [Fact]

@@ -79,7 +79,7 @@ namespace MG400.Tests
                     WhenShown<DPISetting>(d =>
                     {
                         Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
-                        Get<QQTextBox>(d, "qqTextBox1").Text = "7";
+                        Get<QQTextBox>(d, "qqTextBox1").Text = "300";
                         Click(d, "btnSt");
                     });
                     Pick(form, "toolStripMenuItem10");
@@ -95,7 +95,7 @@ namespace MG400.Tests
                     Call(form, "btnOk_Click", null, null);
                     Close(host);
                 });
-                foreach (string report in new[] { "06 CC 00 01 04 00 00 00", "06 CB 22 F6 03 00 07 00",
+                foreach (string report in new[] { "06 CC 00 01 04 00 00 00", "06 CB 22 F6 03 00 2C 00",
                     "06 CD 02 01 05 02 00 00", "06 CE 02 01 00 04 00 00", "06 CE 02 00 00 04 00 78" })
                     Assert.True(mouse.WaitFor(l => l.StartsWith("recv " + report)), report + "\n" + string.Join("\n", mouse.Lines));
                 Ui(() =>
@@ -107,7 +107,7 @@ namespace MG400.Tests
                     Assert.Equal(new byte[] { 162, 65, 0, 0, 0, 0, 0, 0 }, form.MouseCmdList[0].buff);
                     Assert.Equal("DPI Quick Switch", Get<ImageButton>(form, "btnForward").Text);
                     Assert.Equal(3, form.MouseCmdList[1].Byte5);
-                    Assert.Equal(7, form.MouseCmdList[1].Time);
+                    Assert.Equal(300 % 256, form.MouseCmdList[1].Time);
                     Assert.Equal("Combo A", Get<ImageButton>(form, "btnBack").Text);
                     Assert.Equal("1,5", form.ReadMacroType[2]);
                     Close(host);
@@ -134,6 +134,104 @@ namespace MG400.Tests
                     Assert.Equal("500", Get<Label>(form, "labRp").Text);
                     foreach (MouseTitiy pop in Application.OpenForms.OfType<MouseTitiy>().ToArray())
                         pop.Dispose();
+                    Close(host);
+                });
+            }
+        }
+
+        [Fact]
+        public void ApplySendsAndSavesTheLevelTheMouseReported()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    mouse.Send("dpi");
+                    Assert.True(Pump(() => Get<Label>(host.mainForm, "lv2").ForeColor == Color.Red, 5000), "level 2 not highlighted");
+                    Close(host);
+                    // The profile still says level 1: the mouse's state answer says 2.
+                    host = Start(mouse.Path, keepProfiles: true);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "lv2").ForeColor == Color.Red, 5000), "the state's level not highlighted");
+                    Call(form, "btnOk_Click", null, null);
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 C9 03 05 06 03 08 02")), string.Join("\n", mouse.Lines));
+                    mouse.Send("dpi");
+                    Assert.True(Pump(() => Get<Label>(form, "lv3").ForeColor == Color.Red, 5000), "level 3 not highlighted");
+                    Call(form, "btnOk_Click", null, null);
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 C9 03 05 06 03 08 03")), string.Join("\n", mouse.Lines));
+                    Assert.Equal("3", MyXML.FindSetup(MainForm.m_sCurConfigFile)[1]);
+                    Close(host);
+                });
+            }
+        }
+
+        [Fact]
+        public void DefaultThenApplySendsTheNineDefaultFunctions()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    Assert.True(Pump(() => Get<Label>(host.mainForm, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    Call(host.mainForm, "btnSetting_Click", null, null);
+                    Call(host.mainForm, "btnOk_Click", null, null);
+                    Close(host);
+                });
+                foreach (string function in new[] { "11 00 01 00", "12 00 04 00", "13 00 02 00", "14 00 00 80", "15 00 00 40",
+                    "16 20 00 00", "17 40 00 00", "18 00 08 00", "19 00 10 00" })
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 CB " + function)), function + "\n" + string.Join("\n", mouse.Lines));
+            }
+        }
+
+        /// <summary>Picks a row of a category in the function picker of a number badge, and confirms.</summary>
+        private static void PickInPicker(MainForm form, string badge, int category, int row)
+        {
+            Call(form, "btnNum1_Click", Get<ImageButton>(form, badge), null);
+            MouseFunctionForm picker = form._FunctionFrom;
+            Get<ComboBox>(picker, "myfunction").SelectedIndex = category;
+            ListBox list = Get<ListBox>(picker, "listBox");
+            list.SelectedIndex = row;
+            Call(picker, "listBox_MouseClick", list, Left);
+            Call(picker, "button2_Click", null, null);
+            Assert.True(Pump(() => form._FunctionFrom == null, 3000), "the picker was not freed");
+        }
+
+        [Fact]
+        public void WhatThePickerSetsIsSentSavedAndShownAtTheNextStart()
+        {
+            using (MouseDevice mouse = new MouseDevice())
+            {
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path);
+                    MainForm form = host.mainForm;
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    OpenMenu(form, "btnForward");
+                    WhenShown<KeyHot>(d =>
+                    {
+                        Call(d, "KeyHot_KeyDown", d, new KeyEventArgs(Keys.A));
+                        Click(d, "btnOk");
+                    });
+                    Pick(form, "键盘ToolStripMenuItem");
+                    OpenMenu(form, "btnMid");
+                    Pick(form, "toolStripMenuItem7");
+                    PickInPicker(form, "btnNum3", 1, 1);
+                    PickInPicker(form, "btnNum5", 0, 0);
+                    PickInPicker(form, "btnNum6", 2, 1);
+                    Call(form, "btnOk_Click", null, null);
+                    Close(host);
+                });
+                foreach (string report in new[] { "06 CB 12 00 04 00", "06 CB 11 00 01 00", "06 CB 28 FF 00 E9" })
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv " + report)), report + "\n" + string.Join("\n", mouse.Lines));
+                Assert.DoesNotContain(mouse.Lines, l => l.StartsWith("recv 06 CC"));
+                Ui(() =>
+                {
+                    FrmMain host = Start(mouse.Path, keepProfiles: true);
+                    Assert.Equal("27 2 3 33 34 25 26 6 29", MyXML.ReadKeys(MainForm.m_sCurConfigFile));
+                    Assert.Equal(new[] { "Middle Button", "Page Forward", "Volume Up" },
+                        new[] { "btnMid", "btnForward", "btnUp" }.Select(b => Get<ImageButton>(host.mainForm, b).Text));
                     Close(host);
                 });
             }
@@ -194,13 +292,7 @@ namespace MG400.Tests
                 Call(form, "btnNum1_Click", badge, null);
                 Assert.Same(picker, form._FunctionFrom);
 
-                ComboBox category = Get<ComboBox>(picker, "myfunction");
-                category.SelectedIndex = 2;
-                ListBox list = Get<ListBox>(picker, "listBox");
-                list.SelectedIndex = 0;
-                Call(picker, "listBox_MouseClick", list, Left);
-                Call(picker, "button2_Click", null, null);
-                Assert.True(Pump(() => form._FunctionFrom == null, 3000), "the picker was not freed");
+                PickInPicker(form, "btnNum5", 2, 0);
                 NewMouseEntity cmd = form.MouseCmdList[0];
                 Assert.Equal("Play/Pause", Get<ImageButton>(form, "btnMid").Text);
                 Assert.Equal(new byte[] { 0x21, 0xFF, 0, 0xCD }, new[] { cmd.Byte3, cmd.Byte4, cmd.Byte5, cmd.Byte6 });

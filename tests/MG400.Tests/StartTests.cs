@@ -38,6 +38,25 @@ namespace MG400.Tests
         }
 
         [Fact]
+        public void AfterMinimizeTheWindowsMenuMaximizeShowsMainFormAgain()
+        {
+            Ui(() =>
+            {
+                FrmMain host = Start();
+                MainForm form = host.mainForm;
+                Call(form, "最小化ToolStripMenuItem_Click", null, null);
+                Assert.False(form.Visible);
+                // A right-click on the empty window opens the window's menu.
+                ContextMenuStrip menu = host.ContextMenuStrip;
+                menu.Show(host, new Point(20, 20));
+                Assert.True(menu.Visible);
+                menu.Items["最大化ToolStripMenuItem"].PerformClick();
+                Assert.True(form.Visible);
+                Close(host);
+            });
+        }
+
+        [Fact]
         public void PickingAMenuEntryChangesTheButtonAndItsBytes()
         {
             Ui(() =>

@@ -74,6 +74,7 @@ namespace MG400.Tests
             if (!keepProfiles && Directory.Exists(Path.Combine(Folder, "XML")))
                 Directory.Delete(Path.Combine(Folder, "XML"), true);
             DeviceInfo._HID = new MyHID();
+            DeviceInfo.SendMacroDataCount.Clear();
             DeviceInfo._HID.DevicePath = devicePath;
             FrmMain host = new FrmMain();
             host.Show();
