@@ -126,8 +126,7 @@ namespace MG400.Tests
                     form.InitMacro(MainForm.m_sCurConfigFile);
                     OpenMenu(form, "btnForward");
                     WhenShown<MacroType>(d => Click(d, "btnOk"));
-                    ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
-                    Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+                    PickMacro(form);
                     Call(form, "btnOk_Click", null, null);
                     WhenShown<MacroEditor>(editor =>
                     {

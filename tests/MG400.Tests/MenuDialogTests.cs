@@ -109,8 +109,7 @@ namespace MG400.Tests
                     count.Value = 3;
                     Click(d, "btnOk");
                 });
-                ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
-                Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+                PickMacro(form);
                 Assert.Equal("2,3", form.ReadMacroType[0]);
                 Assert.Equal("Combo A", Get<ImageButton>(form, "btnMid").Text);
                 Assert.Equal("Combo A", cmd.FunctionName);
@@ -138,8 +137,7 @@ namespace MG400.Tests
                     Get<QQRadioButton[]>(d, "radios")[1].PerformClick();
                     Click(d, "btnCancel");
                 });
-                ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
-                Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+                PickMacro(form);
                 Assert.Equal("暂无任务", form.ReadMacroType[0]);
                 Assert.Equal("Middle Button", Get<ImageButton>(form, "btnMid").Text);
                 Assert.False(DeviceInfo._HID.isMacroSend);

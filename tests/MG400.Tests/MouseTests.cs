@@ -90,8 +90,7 @@ namespace MG400.Tests
                         Get<NumericUpDown>(d, "numCount").Value = 5;
                         Click(d, "btnOk");
                     });
-                    ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
-                    Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+                    PickMacro(form);
                     Call(form, "btnOk_Click", null, null);
                     Close(host);
                 });

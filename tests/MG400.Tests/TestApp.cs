@@ -142,6 +142,13 @@ namespace MG400.Tests
             Call(form, "csIE_ItemClicked", Get<ContextMenuStrip>(form, "csIE"), new ToolStripItemClickedEventArgs(clicked));
         }
 
+        /// <summary>Picks the first macro of the function menu's Macro submenu.</summary>
+        public static void PickMacro(MainForm form)
+        {
+            ToolStripMenuItem macros = Get<ToolStripMenuItem>(form, "toolStripMenuItem1");
+            Call(form, "csIE_ItemClicked", macros.DropDown, new ToolStripItemClickedEventArgs(macros.DropDownItems[0]));
+        }
+
         /// <summary>Clicks a picture button of a form, as the user does.</summary>
         public static void Click(Form form, string button)
         {
