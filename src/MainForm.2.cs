@@ -113,15 +113,15 @@ namespace MG400
         public void SetLangage()
         {
             // Ver is shown in hex, and its first two hex digits become major.minor. For example,
-            // Ver 0x12 gives "12" and "F/W 1.2"; digits past the second are dropped, so 0x123 also
-            // shows 1.2.
+            // Ver 0x12 gives "12" and "F/W 1.2", and a single digit is the minor one, so 0x5 shows
+            // 0.5; digits past the second are dropped, so 0x123 also shows 1.2.
             string strFW = Convert.ToString(DeviceInfo._HID.Ver, 16);
 
             string strver = string.Empty;
             if (strFW == "0")
                 strver = "0.0";
             else
-                strver = strFW[0] + "." + strFW[1];
+                strver = strFW.Length == 1 ? "0." + strFW : strFW[0] + "." + strFW[1];
 
             labFWVer.Text = "F/W " + strver;
         }

@@ -235,6 +235,7 @@ namespace MG400
                         #region key 上          
                         DeviceInfo.KeyFunction[i] = 0x1C;
                         mouseEntity = MouseCmdList[i];
+                        mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
                         mouseEntity.ID = 6;
                         mouseEntity.CmdType = 203;
@@ -303,7 +304,7 @@ namespace MG400
             // _handle must belong to a Form. Otherwise form is null and the next line throws.
             Form form = Control.FromHandle(this._handle) as Form;
 
-            form.WindowState = FormWindowState.Minimized;
+            form.WindowState = FormWindowState.Normal;
             form.ShowInTaskbar = true;
 
             // Keeps the hosting form's handle in DeviceInfo._HID.

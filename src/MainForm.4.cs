@@ -173,6 +173,7 @@ namespace MG400
                             _Cmd.Byte5 = 0x22;
                             _Cmd.Byte6 = 0x00;
                         }
+                        ofd.Dispose();
                         break;
                     case "19":
                         _Cmd.Byte3 = (byte)(_Cmd.MouseIndex + 33);
@@ -318,6 +319,8 @@ namespace MG400
                             hot.StartPosition = FormStartPosition.Manual;
                             Bitmap image = new Bitmap(_Cmd.btn.Width, _Cmd.btn.Height);
                             Graphics gs = Graphics.FromImage(image);
+                            gs.Dispose();
+                            image.Dispose();
                             
                             Point p = this.PointToScreen(_Cmd.btn.Location);
                             
@@ -338,6 +341,8 @@ namespace MG400
                             hot.StartPosition = FormStartPosition.Manual;
                             Bitmap image = new Bitmap(_Cmd.btn.Width, _Cmd.btn.Height);
                             Graphics gs = Graphics.FromImage(image);
+                            gs.Dispose();
+                            image.Dispose();
                             
                             Point p = this.PointToScreen(_Cmd.btn.Location);
                             

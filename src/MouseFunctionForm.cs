@@ -801,11 +801,13 @@ namespace MG400
             // confirmation, on the same entity. Clicking the row that is already selected raises
             // no event, so the dialog does not reopen.
             Common.ListBoxItem b = this.listBox.SelectedItem as Common.ListBoxItem;
-            switch (b.Description)
+            // Emptying the list on a category switch leaves no row selected.
+            switch (b?.Description)
             {
                 case "36":
                     小界面.DPISetting dpis = new DPISetting(_Cmd);
                     dpis.ShowDialog();
+                    dpis.Dispose();
                     break;
                 default:
                     break;

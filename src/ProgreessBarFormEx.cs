@@ -51,7 +51,8 @@ namespace MG400
       // These pauses block the calling thread, about one second in all.
       Thread.Sleep(500);
       progressBarEx_New1.Value = progressBarEx_New1.Maximum;
-      progressBarEx_New1.Invalidate();
+      // Refresh paints the full bar now; the pause below would hold back a later repaint.
+      progressBarEx_New1.Refresh();
       Thread.Sleep(500);
       timer.Stop();
       Close();

@@ -85,7 +85,7 @@ namespace MG400.小界面
             {
                 // Empty text gives 1. "128" is stored as 129 and "64" as 65. Other text is stored
                 // as typed, so "10" gives 10 and "0128" gives 128. Text that is not a number, or
-                // is out of int range, makes Convert.ToInt32 throw.
+                // is out of int range, is refused and the dialog stays open.
                 if (qqTextBox1.Text == "")
                 {
                     _entity.Time = 1;
@@ -100,7 +100,10 @@ namespace MG400.小界面
                 }
                 else
                 {
-                    _entity.Time = Convert.ToInt32(qqTextBox1.Text);
+                    int time;
+                    if (!int.TryParse(qqTextBox1.Text, out time))
+                        return;
+                    _entity.Time = time;
                 }
             }
             // This flag is set only on the OK path.

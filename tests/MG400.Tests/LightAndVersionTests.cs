@@ -110,6 +110,16 @@ namespace MG400.Tests
                     Call(form, "myVer_MouseUp", Get<ImageButton>(form, "myVer"), Left);
                     Assert.Equal("Program version: 1.0", program);
                     Assert.Equal("Firmware version: 1.2", firmware);
+                    // A one-digit firmware version, 0x05, reads 0.5.
+                    DeviceInfo._HID.Receive(new byte[] { 6, (byte)HIDCMDTYPE.HID_STATE, 0x05, 1, 0, 0, 0, 0 });
+                    Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 0.5", 3000), Get<Label>(form, "labFWVer").Text);
+                    WhenShown<UpDateFrom>(f =>
+                    {
+                        firmware = Get<Label>(f, "labFW").Text;
+                        Click(f, "btnClose");
+                    });
+                    Call(form, "myVer_MouseUp", Get<ImageButton>(form, "myVer"), Left);
+                    Assert.Equal("Firmware version: 0.5", firmware);
                     Close(host);
                 });
             }

@@ -160,6 +160,11 @@ namespace MG400.Tests
                     Assert.Equal(new byte[] { 246, 2, 0 }, new[] { cmd.Byte4, cmd.Byte5, cmd.Byte6 });
                     Assert.NotNull(Get<ImageButton>(d, "btnSt").NormalImage);
                     Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
+                    // A time that is not a number is refused: the dialog stays open.
+                    Get<QQTextBox>(d, "qqTextBox1").Text = "x";
+                    Click(d, "btnSt");
+                    Assert.True(d.Visible);
+                    Assert.False(cmd.DPISetting);
                     Get<QQTextBox>(d, "qqTextBox1").Text = "7";
                     Click(d, "btnSt");
                 });

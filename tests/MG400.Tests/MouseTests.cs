@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -174,13 +175,22 @@ namespace MG400.Tests
                 {
                     FrmMain host = Start(mouse.Path);
                     Assert.True(Pump(() => Get<Label>(host.mainForm, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
+                    // Scroll Up had a DPI switch: Default sends it without the switch's time.
+                    OpenMenu(host.mainForm, "btnUp");
+                    WhenShown<DPISetting>(d =>
+                    {
+                        Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
+                        Get<QQTextBox>(d, "qqTextBox1").Text = "7";
+                        Click(d, "btnSt");
+                    });
+                    Pick(host.mainForm, "toolStripMenuItem10");
                     Call(host.mainForm, "btnSetting_Click", null, null);
                     Call(host.mainForm, "btnOk_Click", null, null);
                     Close(host);
                 });
                 foreach (string function in new[] { "11 00 01 00", "12 00 04 00", "13 00 02 00", "14 00 00 80", "15 00 00 40",
                     "16 20 00 00", "17 40 00 00", "18 00 08 00", "19 00 10 00" })
-                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 CB " + function)), function + "\n" + string.Join("\n", mouse.Lines));
+                    Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 CB " + function + " 00 00")), function + "\n" + string.Join("\n", mouse.Lines));
             }
         }
 
@@ -290,6 +300,12 @@ namespace MG400.Tests
                 Assert.Same(form.MouseCmdList[0], picker._Cmd);
                 Call(form, "btnNum1_Click", badge, null);
                 Assert.Same(picker, form._FunctionFrom);
+                // A row picked, then another category. Emptying the list raises its change event
+                // on Windows, with no row selected; Mono's list raises none, so the test does.
+                Get<ComboBox>(picker, "myfunction").SelectedIndex = 1;
+                Get<ListBox>(picker, "listBox").SelectedIndex = 1;
+                Get<ComboBox>(picker, "myfunction").SelectedIndex = 2;
+                Call(picker, "listBox_SelectedIndexChanged", Get<ListBox>(picker, "listBox"), EventArgs.Empty);
 
                 PickInPicker(form, "btnNum5", 2, 0);
                 NewMouseEntity cmd = form.MouseCmdList[0];
