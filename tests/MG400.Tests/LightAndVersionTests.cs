@@ -90,6 +90,19 @@ namespace MG400.Tests
             }
         }
 
+        /// <summary>The version button's dialog: its program and firmware lines, read before it is closed.</summary>
+        private static string[] ShownVersions(MainForm form)
+        {
+            string[] versions = null;
+            WhenShown<UpDateFrom>(f =>
+            {
+                versions = new[] { Get<Label>(f, "labSW").Text, Get<Label>(f, "labFW").Text };
+                Click(f, "btnClose");
+            });
+            Call(form, "myVer_MouseUp", Get<ImageButton>(form, "myVer"), Left);
+            return versions;
+        }
+
         [Fact]
         public void VersionShowsTheProgramAndTheMouseFirmware()
         {
@@ -100,26 +113,11 @@ namespace MG400.Tests
                     FrmMain host = Start(mouse.Path);
                     MainForm form = host.mainForm;
                     Assert.True(Pump(() => DeviceInfo._HID.Ver != 0, 3000), "the mouse's state did not come");
-                    string program = null, firmware = null;
-                    WhenShown<UpDateFrom>(f =>
-                    {
-                        program = Get<Label>(f, "labSW").Text;
-                        firmware = Get<Label>(f, "labFW").Text;
-                        Click(f, "btnClose");
-                    });
-                    Call(form, "myVer_MouseUp", Get<ImageButton>(form, "myVer"), Left);
-                    Assert.Equal("Program version: 1.0", program);
-                    Assert.Equal("Firmware version: 1.2", firmware);
+                    Assert.Equal(new[] { "Program version: 1.0", "Firmware version: 1.2" }, ShownVersions(form));
                     // A one-digit firmware version, 0x05, reads 0.5.
                     DeviceInfo._HID.Receive(new byte[] { 6, (byte)HIDCMDTYPE.HID_STATE, 0x05, 1, 0, 0, 0, 0 });
                     Assert.True(Pump(() => Get<Label>(form, "labFWVer").Text == "F/W 0.5", 3000), Get<Label>(form, "labFWVer").Text);
-                    WhenShown<UpDateFrom>(f =>
-                    {
-                        firmware = Get<Label>(f, "labFW").Text;
-                        Click(f, "btnClose");
-                    });
-                    Call(form, "myVer_MouseUp", Get<ImageButton>(form, "myVer"), Left);
-                    Assert.Equal("Firmware version: 0.5", firmware);
+                    Assert.Equal("Firmware version: 0.5", ShownVersions(form)[1]);
                     Close(host);
                 });
             }
@@ -131,14 +129,7 @@ namespace MG400.Tests
             Ui(() =>
             {
                 FrmMain host = Start();
-                string firmware = null;
-                WhenShown<UpDateFrom>(f =>
-                {
-                    firmware = Get<Label>(f, "labFW").Text;
-                    Click(f, "btnClose");
-                });
-                Call(host.mainForm, "myVer_MouseUp", Get<ImageButton>(host.mainForm, "myVer"), Left);
-                Assert.Equal("No mouse connected", firmware);
+                Assert.Equal("No mouse connected", ShownVersions(host.mainForm)[1]);
                 Close(host);
             });
         }

@@ -77,13 +77,7 @@ namespace MG400.Tests
                     });
                     Pick(form, "键盘ToolStripMenuItem");
                     OpenMenu(form, "btnForward");
-                    WhenShown<DPISetting>(d =>
-                    {
-                        Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
-                        Get<QQTextBox>(d, "qqTextBox1").Text = "300";
-                        Click(d, "btnSt");
-                    });
-                    Pick(form, "toolStripMenuItem10");
+                    PickDpiSwitch(form, "300");
                     OpenMenu(form, "btnBack");
                     WhenShown<MacroType>(d =>
                     {
@@ -177,13 +171,7 @@ namespace MG400.Tests
                     Assert.True(Pump(() => Get<Label>(host.mainForm, "labFWVer").Text == "F/W 1.2", 5000), "no state answer");
                     // Scroll Up had a DPI switch: Default sends it without the switch's time.
                     OpenMenu(host.mainForm, "btnUp");
-                    WhenShown<DPISetting>(d =>
-                    {
-                        Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
-                        Get<QQTextBox>(d, "qqTextBox1").Text = "7";
-                        Click(d, "btnSt");
-                    });
-                    Pick(host.mainForm, "toolStripMenuItem10");
+                    PickDpiSwitch(host.mainForm, "7");
                     Call(host.mainForm, "btnSetting_Click", null, null);
                     Call(host.mainForm, "btnOk_Click", null, null);
                     Close(host);
@@ -192,6 +180,18 @@ namespace MG400.Tests
                     "16 20 00 00", "17 40 00 00", "18 00 08 00", "19 00 10 00" })
                     Assert.True(mouse.WaitFor(l => l.StartsWith("recv 06 CB " + function + " 00 00")), function + "\n" + string.Join("\n", mouse.Lines));
             }
+        }
+
+        /// <summary>Picks DPI Quick Switch in the open function menu, with the custom time typed and confirmed.</summary>
+        private static void PickDpiSwitch(MainForm form, string time)
+        {
+            WhenShown<DPISetting>(d =>
+            {
+                Get<QQRadioButton>(d, "qqRadioButton3").PerformClick();
+                Get<QQTextBox>(d, "qqTextBox1").Text = time;
+                Click(d, "btnSt");
+            });
+            Pick(form, "toolStripMenuItem10");
         }
 
         /// <summary>Picks a row of a category in the function picker of a number badge, and confirms.</summary>
