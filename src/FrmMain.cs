@@ -42,13 +42,13 @@ namespace MG400
                     Close();
                     return;
                 case WindowsMessage.WM_HID_STATE:
-                    mainForm.SetLangage();
+                    mainForm.ShowFirmwareVersion();
                     mainForm.RPData(RateIndex(m.LParam.ToInt32()));
                     mainForm.LightData();
-                    mainForm.haiyuan(mainForm.seletDPILV = wParam);
+                    mainForm.HighlightLevel(mainForm.seletDPILV = wParam);
                     break;
                 case WindowsMessage.WM_HID_DPI:
-                    mainForm.haiyuan(mainForm.seletDPILV = wParam);
+                    mainForm.HighlightLevel(mainForm.seletDPILV = wParam);
                     Image image = Properties.Resources.ResourceManager.GetObject("_" + wParam) as Image;
                     if (image != null)
                         new MouseTitiy(image).Show();

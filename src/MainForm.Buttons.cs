@@ -533,7 +533,7 @@ namespace MG400
             {
 
                 //tag为1则发送的是 调整鼠标参数的数据
-                Tag = 1;
+                SendTag = 1;
                 DeviceInfo._HID.TempTag = 1;
                 // The flag is cleared before packing so a second click cannot start another send
                 // until the device reports success again.
@@ -551,9 +551,9 @@ namespace MG400
         public void processbar()
         {
             int MaxValue = DeviceInfo.SendMacroDataCount.Count * 50;
-            ex = new ProgreessBarFormEx();
-            ex.StartTime(200);
-            ex.ShowDialog();
+            progressForm = new ProgreessBarFormEx();
+            progressForm.StartTime(200);
+            progressForm.ShowDialog();
         }
         private void btnScrollUp_MouseDown(object sender, MouseEventArgs e)
         {
@@ -585,7 +585,7 @@ namespace MG400
             form.ShowDialog();
         }
 
-        private void imageButton10_MouseUp(object sender, MouseEventArgs e)
+        private void btnLed_MouseUp(object sender, MouseEventArgs e)
         {
 
             LightColor form = new LightColor(this);
@@ -654,9 +654,9 @@ namespace MG400
                 _Cmd.MouseIndex = Convert.ToByte(btn.Tag);
                 _Cmd.KeyName = btn.DefaultName;
                 _Cmd.btn = btn;
-                // The menu anchors to the button at (X, 26) in its client coordinates and drops
-                // below and to the left.
-                csIE.Show((Control)btn, new Point(X, 26), ToolStripDropDownDirection.BelowLeft);
+                // The menu anchors to the button at (MenuOffsetX, 26) in its client coordinates and
+                // drops below and to the left.
+                csIE.Show((Control)btn, new Point(MenuOffsetX, 26), ToolStripDropDownDirection.BelowLeft);
             }
             #endregion
         }

@@ -1957,7 +1957,7 @@ namespace MG400
             this.trDoubleclick.Size = new System.Drawing.Size(200, 24);
             this.trDoubleclick.TabIndex = 83;
             this.trDoubleclick.Value = 5;
-            this.trDoubleclick.Scroll += new System.EventHandler(this.trackBarEx2_Scroll);
+            this.trDoubleclick.Scroll += new System.EventHandler(this.trDoubleclick_Scroll);
             // 
             // picDoubleclick
             // 
@@ -2045,7 +2045,7 @@ namespace MG400
             this.btnLed.TabIndex = 91;
             this.btnLed.TabStop = false;
             this.btnLed.Text = "LED";
-            this.btnLed.MouseUp += new System.Windows.Forms.MouseEventHandler(this.imageButton10_MouseUp);
+            this.btnLed.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnLed_MouseUp);
             // 
             // btnMacro
             // 
@@ -2062,7 +2062,7 @@ namespace MG400
             this.btnMacro.TabIndex = 92;
             this.btnMacro.TabStop = false;
             this.btnMacro.Text = "Macro";
-            this.btnMacro.MouseUp += new System.Windows.Forms.MouseEventHandler(this.imageButton12_MouseUp);
+            this.btnMacro.MouseUp += new System.Windows.Forms.MouseEventHandler(this.btnMacro_MouseUp);
             // 
             // btnSetting
             // 

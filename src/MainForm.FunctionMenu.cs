@@ -515,7 +515,7 @@ namespace MG400
             lv4.ForeColor = Color.White;
         }
 
-        public void haiyuan(int lv)
+        public void HighlightLevel(int lv)
         {
             lv1.ForeColor = Color.White;
             lv2.ForeColor = Color.White;
@@ -638,7 +638,7 @@ namespace MG400
             }
         }
 
-        private void trackBarEx2_Scroll(object sender, EventArgs e)
+        private void trDoubleclick_Scroll(object sender, EventArgs e)
         {
             DoubleClick = trDoubleclick.Value;
             // The stored value runs opposite to the slider: a slider value of 1 gives 10, and 10
@@ -936,7 +936,7 @@ namespace MG400
                 hot.CloseForm();
         }
 
-        private void imageButton12_MouseUp(object sender, MouseEventArgs e)
+        private void btnMacro_MouseUp(object sender, MouseEventArgs e)
         {
             // The macro editor is modal and receives this panel.
             MacroEditor me = new MacroEditor(this);

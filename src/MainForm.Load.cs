@@ -35,10 +35,10 @@ namespace MG400
         }
 
         private IContainer components = null;
-        private int X = 165;
+        private int MenuOffsetX = 165;
         private int ScrollSetting = 3; //1浏览网页时，每次滚动3行, 2代表单屏输出
         private bool isOk = false;
-        private int Tag = 0;
+        private int SendTag = 0;
         private int TempValue = 1;
         private int SendIndex = 0;
         private int WheelUp = 0;
@@ -110,7 +110,7 @@ namespace MG400
             DeviceInfo._HID.Macro += new MyHID.SendMacro_data(MacroSendPack);   //接受宏数据
         }
 
-        public void SetLangage()
+        public void ShowFirmwareVersion()
         {
             // Ver is shown in hex, and its first two hex digits become major.minor. For example,
             // Ver 0x12 gives "12" and "F/W 1.2", and a single digit is the minor one, so 0x5 shows

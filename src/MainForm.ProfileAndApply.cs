@@ -142,7 +142,7 @@ namespace MG400
             }
             DeviceInfo._HID.TempTag = 0;
             DeviceInfo._HID.isSuccessOK = true;
-            ex.BeginInvoke(new MethodInvoker(ex.Stop));
+            progressForm.BeginInvoke(new MethodInvoker(progressForm.Stop));
         }
 
         /// <summary>

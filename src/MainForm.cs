@@ -174,7 +174,7 @@ namespace MG400
         /// first needed. Each MainForm therefore owns two separate instances.
         /// </summary>
         public ProgreessBarFormEx bar = new ProgreessBarFormEx();
-        ProgreessBarFormEx ex = new ProgreessBarFormEx();
+        ProgreessBarFormEx progressForm = new ProgreessBarFormEx();
         public bool isDefaultState = true;
         /// <summary>
         /// Combines the Win32 SPIF_UPDATEINIFILE (1) and SPIF_SENDCHANGE (2) flags, 1 | 2 = 3. A

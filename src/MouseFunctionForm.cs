@@ -27,7 +27,7 @@ namespace MG400
         private Label labMusic;
         private Label labOther;
         private Label labDecive;
-        public IntPtr h;
+        public IntPtr _ownerHandle;
         private ComboBox myfunction;
         private ListBoxExx listBox;
         private ImageButton imageButton8;
@@ -239,7 +239,7 @@ namespace MG400
         {
             InitializeComponent();
             this.ControlInit();
-            h = handle;
+            _ownerHandle = handle;
             _Cmd = Com;
         }
 
@@ -278,7 +278,7 @@ namespace MG400
             // without waiting, and it is posted before the base class carries out the close.
             if (m.Msg == 0x10)
             {
-                FileIO.PostMessage(h, 0x465, 1000, 0);
+                FileIO.PostMessage(_ownerHandle, 0x465, 1000, 0);
             }
             base.WndProc(ref m);
         }

@@ -130,7 +130,7 @@ namespace MG400.小界面
             this.btn.Text = "取消";
             this.btn.ToolTipText = null;
             this.btn.value = 0;
-            this.btn.MouseDown += new System.Windows.Forms.MouseEventHandler(this.imageButton1_MouseDown);
+            this.btn.MouseDown += new System.Windows.Forms.MouseEventHandler(this.btn_MouseDown);
             // 
             // textBox1
             // 

@@ -70,7 +70,7 @@ namespace MG400.小界面
 
         }
 
-        private void imageButton1_MouseDown(object sender, MouseEventArgs e)
+        private void btn_MouseDown(object sender, MouseEventArgs e)
         {
             // Closing without setting DialogResult makes ShowDialog return Cancel.
             this.Close();

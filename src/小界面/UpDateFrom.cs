@@ -50,7 +50,7 @@ namespace MG400.小界面
                 labFW.Text = MainForm.CurrentLanList[133];
             else
             {
-                // The firmware as MainForm.SetLangage shows it: Ver 0x12 gives 1.2, Ver 0x5 gives 0.5.
+                // The firmware as MainForm.ShowFirmwareVersion shows it: Ver 0x12 gives 1.2, Ver 0x5 gives 0.5.
                 string strFW = Convert.ToString(DeviceInfo._HID.Ver, 16);
                 labFW.Text = MainForm.CurrentLanList[132] + ": " + (strFW == "0" ? "0.0" : strFW.Length == 1 ? "0." + strFW : strFW[0] + "." + strFW[1]);
             }

@@ -51,7 +51,7 @@ namespace MG400.Tests
                         Get<TrackBarEx>(f, "trSpeed").Value = 9;
                         Click(f, "btnOk");
                     });
-                    Call(form, "imageButton10_MouseUp", Get<ImageButton>(form, "btnLed"), Left);
+                    Call(form, "btnLed_MouseUp", Get<ImageButton>(form, "btnLed"), Left);
                     Assert.True(mouse.WaitFor(l => l == "recv 06 CF 02 C7 09 00 00 00"), "the mouse did not get the light");
                     Assert.Equal("2 199 9", SavedLight());
                     // The mouse's next state answer (as the next start asks for it) shows the new light.
@@ -80,7 +80,7 @@ namespace MG400.Tests
                         Get<TrackBarEx>(f, "trColor").Value = 15;
                         Click(f, "btnCancel");
                     });
-                    Call(form, "imageButton10_MouseUp", Get<ImageButton>(form, "btnLed"), Left);
+                    Call(form, "btnLed_MouseUp", Get<ImageButton>(form, "btnLed"), Left);
                     Pump(ms: 300);
                     Assert.Equal(new byte[] { 1, 5, 10, 3 }, Light(form));
                     Assert.Equal("1 90 3", SavedLight());

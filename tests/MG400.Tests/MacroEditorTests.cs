@@ -59,7 +59,7 @@ namespace MG400.Tests
                     Click(editor, "btnCopy");
                     Click(editor, "btnClose");
                 });
-                Call(form, "imageButton12_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
+                Call(form, "btnMacro_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
                 List<CmdHookWholeEntity> saved = Saved();
                 Assert.Equal(new[] { "Macro 1", "Jump", "Copy of Jump" }, saved.Select(h => h.Name));
                 Assert.Empty(saved[0].Events);
@@ -96,7 +96,7 @@ namespace MG400.Tests
                     Click(editor, "btnDelete");
                     Click(editor, "btnClose");
                 });
-                Call(form, "imageButton12_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
+                Call(form, "btnMacro_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
                 Assert.Empty(Saved());
                 Assert.Empty(MenuMacros(form));
                 Assert.Equal(btnUp.DefaultName, btnUp.Text);
@@ -138,7 +138,7 @@ namespace MG400.Tests
                         Click(editor, "btnRename");
                         Click(editor, "btnClose");
                     });
-                    Call(form, "imageButton12_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
+                    Call(form, "btnMacro_MouseUp", Get<ImageButton>(form, "btnMacro"), Left);
                     Assert.Equal("Fire", Get<ImageButton>(form, "btnForward").Text);
                     Assert.Equal("Fire", MyXML.FindSaveMacroListData(MainForm.m_sCurConfigFile)[1]);
                     Call(form, "btnOk_Click", null, null);
