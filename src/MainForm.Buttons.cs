@@ -550,7 +550,6 @@ namespace MG400
         /// </summary>
         public void processbar()
         {
-            int MaxValue = DeviceInfo.SendMacroDataCount.Count * 50;
             progressForm = new ProgreessBarFormEx();
             progressForm.StartTime(200);
             progressForm.ShowDialog();
@@ -649,14 +648,13 @@ namespace MG400
                 
                 // MouseCmdList is indexed by btn.value, not by Tag. The Tag goes into MouseIndex,
                 // and MacroUpdate later reads it to compute Byte3.
-                int I = btn.value;
-                _Cmd = MouseCmdList[I];
+                _Cmd = MouseCmdList[btn.value];
                 _Cmd.MouseIndex = Convert.ToByte(btn.Tag);
                 _Cmd.KeyName = btn.DefaultName;
                 _Cmd.btn = btn;
                 // The menu anchors to the button at (MenuOffsetX, 26) in its client coordinates and
                 // drops below and to the left.
-                csIE.Show((Control)btn, new Point(MenuOffsetX, 26), ToolStripDropDownDirection.BelowLeft);
+                csIE.Show(btn, new Point(MenuOffsetX, 26), ToolStripDropDownDirection.BelowLeft);
             }
             #endregion
         }
@@ -667,8 +665,7 @@ namespace MG400
         /// </summary>
         private void DPIX1_MouseDown(object sender, MouseEventArgs e)
         {
-            string str = ((TrackBar)sender).Name.Substring(4);
-            int lv = Convert.ToInt32(str);
+            int lv = Convert.ToInt32(((TrackBar)sender).Name.Substring(4));
             seletDPILV = (byte)lv;
             // All labels are reset to white first, so only the chosen one ends up red. Level 5 and
             // labRPtxt are never turned red here.

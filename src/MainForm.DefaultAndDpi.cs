@@ -13,8 +13,7 @@ namespace MG400
         private void btnSetting_Click(object sender, EventArgs e)
         {
             // Nine entries, one per button that the loop below resets.
-            string DriverVer = "0,1 0,1 0,1 0,1 0,1 0,1 0,1 0,1 0,1";
-            ReadMacroType = DriverVer.Split(' ');
+            ReadMacroType = "0,1 0,1 0,1 0,1 0,1 0,1 0,1 0,1 0,1".Split(' ');
             //鼠标滚轮值恢复默认
             WheelValue = 3;
             trackBarWheel.Value = this.WheelValue;
@@ -38,26 +37,6 @@ namespace MG400
             // Only levels 1 to 4 have a label to highlight. Level 5 or any other value leaves
             // every label white.
             seletDPILV = DeviceInfo._HID.CurDPILevel;
-            byte[] buffer1 = new byte[8];
-            buffer1[0] = 06;
-            buffer1[1] = 201;
-            // Each label text comes from DPIToControl, so it converts back to its slider step,
-            // e.g. "750" gives 3. A text outside the table gives 0.
-            buffer1[2] = (byte)DPIStringToValue(labX1.Text);
-            buffer1[3] = (byte)DPIStringToValue(labX2.Text);
-            buffer1[4] = (byte)DPIStringToValue(labX3.Text);
-            // The last two levels go out swapped: byte 5 carries level 5 (labX5) and byte 6
-            // carries level 4 (labX4).
-            buffer1[5] = (byte)DPIStringToValue(labX5.Text);
-            buffer1[6] = (byte)DPIStringToValue(labX4.Text);
-            // RPSetting was just called with slider position 3, so CurRPRate holds 0x10 here, not
-            // the 0x00 applied further down.
-            int low4Bit = DeviceInfo._HID.CurRPRate;
-            int high4Bit = DeviceInfo._HID.CurDPILevel;
-            int Out = 0;
-            Out |= low4Bit;
-            Out |= high4Bit;
-            buffer1[7] = (byte)Out;
             // These level values must match the slider defaults set above (3, 5, 6, 8, 3).
             // Otherwise the stored levels and the sliders disagree.
             lv1Value = 3;
@@ -91,7 +70,6 @@ namespace MG400
 
             bool isKeySender = false;
             NewMouseEntity mouseEntity = new NewMouseEntity();
-            byte[] keyvalue = new byte[8];
             // i indexes both MouseCmdList and DeviceInfo.KeyFunction, so each needs at least nine
             // entries.
             for (int i = 0; i < 9; i++)
@@ -113,7 +91,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x01;
                         mouseEntity.Byte6 = 0;
                         btnMid.Text = CurrentLanList[(int)Language.Key.中键];
-                        mouseEntity.FunctionKey = ((Byte)0x1B).ToString();
+                        mouseEntity.FunctionKey = 0x1B.ToString();
                         mouseEntity.FunctionName = btnMid.DefaultName;
                         btnMid.Invalidate();
                         #endregion
@@ -132,7 +110,7 @@ namespace MG400
                         mouseEntity.Byte6 = 0;
 
                         btnBack.Text = CurrentLanList[(int)Language.Key.后退];
-                        mouseEntity.FunctionKey = ((Byte)0x02).ToString();
+                        mouseEntity.FunctionKey = 0x02.ToString();
                         mouseEntity.FunctionName = btnBack.DefaultName;
                         btnBack.Invalidate();
                         #endregion
@@ -151,7 +129,7 @@ namespace MG400
                         mouseEntity.Byte6 = 0;
 
                         btnForward.Text = CurrentLanList[(int)Language.Key.前进];
-                        mouseEntity.FunctionKey = ((Byte)0x03).ToString();
+                        mouseEntity.FunctionKey = 0x03.ToString();
                         mouseEntity.FunctionName = btnForward.DefaultName;
                         btnForward.Invalidate();
                         #endregion
@@ -170,7 +148,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x00;
                         mouseEntity.Byte6 = 0x80;
                         btnDPIA.Text = CurrentLanList[(int)Language.Key.DPI_A];
-                        mouseEntity.FunctionKey = ((Byte)0x21).ToString();
+                        mouseEntity.FunctionKey = 0x21.ToString();
                         mouseEntity.FunctionName = btnDPIA.DefaultName;
 
                         btnDPIA.Invalidate();
@@ -190,7 +168,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x00;
                         mouseEntity.Byte6 = 0x40;
                         btnDPIJ.Text = CurrentLanList[(int)Language.Key.DPI_J];
-                        mouseEntity.FunctionKey = ((Byte)0x22).ToString();
+                        mouseEntity.FunctionKey = 0x22.ToString();
                         mouseEntity.FunctionName = btnDPIJ.DefaultName;
                         btnDPIJ.Invalidate();
                         #endregion
@@ -208,7 +186,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x00;
                         mouseEntity.Byte6 = 0x00;
                         btnLeft.Text = CurrentLanList[(int)Language.Key.左方向键];
-                        mouseEntity.FunctionKey = ((Byte)0x19).ToString();
+                        mouseEntity.FunctionKey = 0x19.ToString();
                         mouseEntity.FunctionName = btnLeft.DefaultName;
                         btnLeft.Invalidate();
                         #endregion
@@ -226,7 +204,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x00;
                         mouseEntity.Byte6 = 0x00;
                         btnReght.Text = CurrentLanList[(int)Language.Key.右方向键];
-                        mouseEntity.FunctionKey = ((Byte)0x1A).ToString();
+                        mouseEntity.FunctionKey = 0x1A.ToString();
                         mouseEntity.FunctionName = btnReght.DefaultName;
                         btnReght.Invalidate();
                         #endregion
@@ -244,7 +222,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x08;
                         mouseEntity.Byte6 = 0x00;
                         btnUp.Text = CurrentLanList[(int)Language.Key.上方向键];
-                        mouseEntity.FunctionKey = ((Byte)0x1C).ToString();
+                        mouseEntity.FunctionKey = 0x1C.ToString();
                         mouseEntity.FunctionName = btnUp.DefaultName;
                         btnUp.Invalidate();
                         #endregion
@@ -262,7 +240,7 @@ namespace MG400
                         mouseEntity.Byte5 = 0x10;
                         mouseEntity.Byte6 = 0x00;
                         btnDown.Text = CurrentLanList[(int)Language.Key.下方向键];
-                        mouseEntity.FunctionKey = ((Byte)0x1D).ToString();
+                        mouseEntity.FunctionKey = 0x1D.ToString();
                         mouseEntity.FunctionName = btnDown.DefaultName;
                         btnDown.Invalidate();
                         #endregion
@@ -271,14 +249,6 @@ namespace MG400
                         break;
                 }
                 mouseEntity.Send = true;
-                // keyvalue is refilled from the entity on every pass, so after the loop it holds
-                // only the last button's bytes.
-                keyvalue[0] = mouseEntity.ID;
-                keyvalue[1] = mouseEntity.CmdType;
-                keyvalue[2] = mouseEntity.Byte3;
-                keyvalue[3] = mouseEntity.Byte4;
-                keyvalue[4] = mouseEntity.Byte5;
-                keyvalue[5] = mouseEntity.Byte6;
             }
         }
         #endregion
@@ -479,8 +449,6 @@ namespace MG400
             // Opens the menu below and to the left of the clicked button, at an offset of (99, 23)
             // in the button's own coordinates.
             csIE.Show(image, new Point(99, 23), ToolStripDropDownDirection.BelowLeft);
-            ContextMenuStrip csMenu = new ContextMenuStrip();
-            Point csIEpoint = image.PointToClient(image.Location);
         }
     }
 }

@@ -5,7 +5,6 @@ using Common;
 using System.Drawing;
 using System.Security.Cryptography;
 using System.Diagnostics;
-using System.IO;
 using CSharpWin;
 
 namespace MG400
@@ -152,17 +151,7 @@ namespace MG400
                         OpenFileDialog ofd = new OpenFileDialog();
                         if (ofd.ShowDialog() == DialogResult.OK)
                         {
-                             string strFileName = string.Empty;
-                             string strPathFileName = string.Empty;
-                             string strModuleName = string.Empty;
-                             string strFilePath = string.Empty;
-
-                            strFilePath = ofd.FileName;
-                               strModuleName = Path.GetFileName(strFilePath);
-
-                               strPathFileName = Path.GetFileNameWithoutExtension(strFilePath);
-                           
-                             
+                            string strFilePath = ofd.FileName;
                             // The chosen program path is stored in the current config file under
                             // the button's name. If the dialog is cancelled, nothing is stored and
                             // Byte3–Byte6 keep their previous values.
@@ -317,10 +306,6 @@ namespace MG400
                             hot = new KeyHot(_Cmd.buff);
                            
                             hot.StartPosition = FormStartPosition.Manual;
-                            Bitmap image = new Bitmap(_Cmd.btn.Width, _Cmd.btn.Height);
-                            Graphics gs = Graphics.FromImage(image);
-                            gs.Dispose();
-                            image.Dispose();
                             
                             Point p = this.PointToScreen(_Cmd.btn.Location);
                             
@@ -339,10 +324,6 @@ namespace MG400
                             hot = new KeyHot(_Cmd.buff);
                            
                             hot.StartPosition = FormStartPosition.Manual;
-                            Bitmap image = new Bitmap(_Cmd.btn.Width, _Cmd.btn.Height);
-                            Graphics gs = Graphics.FromImage(image);
-                            gs.Dispose();
-                            image.Dispose();
                             
                             Point p = this.PointToScreen(_Cmd.btn.Location);
                             
@@ -625,16 +606,15 @@ namespace MG400
 
         public void LightData()
         {
-            // Count > 0 is the only check here, but myLight must hold at least three entries, and
-            // each one must fit in a byte.
+            // Count > 0 is the only check here, but myLight must hold at least three entries.
             if (DeviceInfo._HID.myLight.Count > 0)
             {
-                LightColorCmd.Byte4 = (byte)DeviceInfo._HID.myLight[0];
+                LightColorCmd.Byte4 = DeviceInfo._HID.myLight[0];
                 // The second light value is split into nibbles. For example, 0x5A gives Byte5 = 5
                 // and Byte6 = 0x0A.
-                LightColorCmd.Byte5 = (byte)(Convert.ToByte(DeviceInfo._HID.myLight[1]) >> 4);
-                LightColorCmd.Byte6 = (byte)(Convert.ToByte(DeviceInfo._HID.myLight[1]) & 0xf);
-                LightColorCmd.Byte7 =(byte)DeviceInfo._HID.myLight[2];
+                LightColorCmd.Byte5 = (byte)(DeviceInfo._HID.myLight[1] >> 4);
+                LightColorCmd.Byte6 = (byte)(DeviceInfo._HID.myLight[1] & 0xf);
+                LightColorCmd.Byte7 = DeviceInfo._HID.myLight[2];
             }
         }
 
@@ -657,7 +637,7 @@ namespace MG400
 
         private void textBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            int c = (int)e.KeyChar;
+            int c = e.KeyChar;
 
             // Only the digits 0–9 (codes 48–57) and backspace (8) are accepted as typed keys.
             if (!(c >= 48 && c <= 57 || c == 8))
@@ -709,21 +689,19 @@ namespace MG400
         public int mapkey(byte tem, bool isMapKey)
         {
             byte UsageKey = 0;
-            int UsageKeyAdd = 0;
             // Three contiguous input ranges are mapped by fixed offsets. 0x41–0x5A becomes 4–29
-            // (for example, 0x41 - 61 = 4); 0x31–0x39 becomes 30–38; 0x70–0x7B becomes 58–69. Each
-            // subtraction stays within 0–255, so Convert.ToByte cannot throw.
+            // (for example, 0x41 - 61 = 4); 0x31–0x39 becomes 30–38; 0x70–0x7B becomes 58–69.
             if (tem >= 0x41 && tem <= 0x5A)
             {
-                return UsageKey = Convert.ToByte(tem - 61);
+                return tem - 61;
             }
             else if (tem >= 0x31 && tem <= 0x39)
             {
-                return UsageKey = Convert.ToByte(tem - 19);
+                return tem - 19;
             }
             else if (tem >= 0x70 && tem <= 0x7B)
             {
-                return UsageKey = Convert.ToByte(tem - 54);
+                return tem - 54;
             }
             else
             {
@@ -758,7 +736,7 @@ namespace MG400
                         UsageKey = 82;
                         break;
                     case 39:
-                        UsageKey =(byte) 79;
+                        UsageKey = 79;
                         break;
                     case 40:
                         UsageKey = 81;
@@ -883,9 +861,7 @@ namespace MG400
                         break;
 
                 }
-                // UsageKeyAdd is still 0 at this point, so the OR returns UsageKey unchanged.
-                UsageKeyAdd = (UsageKey | UsageKeyAdd);
-                return UsageKeyAdd;
+                return UsageKey;
 
             }
 
@@ -917,7 +893,6 @@ namespace MG400
         //关闭主窗体
         private void imageButton1_MouseUp(object sender, MouseEventArgs e)
         {
-            Form f = Control.FromHandle(_handle) as Form;
             if (hot != null)
             {
                 // Any open key dialog is closed before the exit message is posted. PostMessage

@@ -295,8 +295,7 @@ namespace MG400
             // first, then the up/down value.
             if (list.Count > 0)
             {
-                string Reslut = list[0].ToString();
-                string[] ReslutList = Reslut.Split(' ');
+                string[] ReslutList = list[0].ToString().Split(' ');
                 string UpDown = list[1].ToString();
                 // Cleared first, so a reload replaces the setup values instead of appending to
                 // them.
@@ -750,9 +749,7 @@ namespace MG400
         }
         public void InitMainMacro(string Path)
         {
-            MyXML myxml = new MyXML();
-            // The macro type is read from m_sCurConfigFile, not from Path. The local myxml hides
-            // the field of the same name.
+            // The macro type is read from m_sCurConfigFile, not from Path.
             this.ReadMacroType = myxml.ReadMacroType(m_sCurConfigFile);
             DeviceInfo.MacroName.Clear();
             this.toolStripMenuItem1.DropDownItems.Clear();            

@@ -313,7 +313,6 @@ namespace MG400
 
         private void btn_MouseLeave(object sender, EventArgs e)
         {
-            ImageButton btn = sender as ImageButton;
         }
 
         private void btn_MouseClick(object sender, MouseEventArgs e)
@@ -448,10 +447,8 @@ namespace MG400
                     // Text before the first '%' becomes the title and the text up to any second
                     // '%' becomes the code. Entries without '%' are added with Title and
                     // Description unset.
-                    string title = st.Split('%')[0];
-                    string description = st.Split('%')[1];
-                    listItem.Title = title;
-                    listItem.Description = description;
+                    listItem.Title = st.Split('%')[0];
+                    listItem.Description = st.Split('%')[1];
                 }
                 this.listBox.Items.Add(listItem);
             }
@@ -769,8 +766,7 @@ namespace MG400
             // KeyName is written to the caller's entity on every click, so it changes even if the
             // dialog is then cancelled. The Default category builds its entry from this value.
             Common.ListBoxItem item = (Common.ListBoxItem)this.listBox.SelectedItem;
-            string Key = item.Title;
-            _Cmd.KeyName = Key;
+            _Cmd.KeyName = item.Title;
         }
 
         private void imageButton8_Click(object sender, EventArgs e)
