@@ -82,8 +82,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         // Each button gets its own slot number from its index. Index 0 gives 17
                         // and index 8 gives 25.
                         mouseEntity.Byte3 = (byte)(17 + i);
@@ -102,8 +102,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0;
                         mouseEntity.Byte5 = 0x04;
@@ -121,8 +121,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0;
                         mouseEntity.Byte5 = 0x02;
@@ -141,8 +141,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0;
                         mouseEntity.Byte5 = 0x00;
@@ -161,8 +161,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0;
                         mouseEntity.Byte5 = 0x00;
@@ -179,8 +179,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0x20;
                         mouseEntity.Byte5 = 0x00;
@@ -197,8 +197,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0x40;
                         mouseEntity.Byte5 = 0x00;
@@ -215,8 +215,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0x00;
                         mouseEntity.Byte5 = 0x08;
@@ -233,8 +233,8 @@ namespace MG400
                         mouseEntity = MouseCmdList[i];
                         mouseEntity.DPISetting = false;
                         mouseEntity.isKeySend = isKeySender;
-                        mouseEntity.ID = 6;
-                        mouseEntity.CmdType = 203;
+                        mouseEntity.ID = (byte)Report.HID;
+                        mouseEntity.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                         mouseEntity.Byte3 = (byte)(17 + i);
                         mouseEntity.Byte4 = 0x00;
                         mouseEntity.Byte5 = 0x10;
@@ -423,19 +423,19 @@ namespace MG400
             switch (Value)
             {
                 case 1:
-                    DeviceInfo._HID.CurRPRate = 0x70;
+                    DeviceInfo._HID.CurRPRate = (byte)RPRATE._125;
                     apptingvalue = "125";
                     break;
                 case 2:
-                    DeviceInfo._HID.CurRPRate = 0x30;
+                    DeviceInfo._HID.CurRPRate = (byte)RPRATE._250;
                     apptingvalue = "250";
                     break;
                 case 3:
-                    DeviceInfo._HID.CurRPRate = 0x10;
+                    DeviceInfo._HID.CurRPRate = (byte)RPRATE._500;
                     apptingvalue = "500";
                     break;
                 case 4:
-                    DeviceInfo._HID.CurRPRate = 0x00;
+                    DeviceInfo._HID.CurRPRate = (byte)RPRATE._1000;
                     apptingvalue = "1000";
                     break;
                 default: break;

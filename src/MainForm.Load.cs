@@ -332,8 +332,8 @@ namespace MG400
             _Cmd = this.MouseCmdList[Index];
             _Cmd.MouseIndex = (byte)(Index);
             // ID and CmdType are the same for all nine buttons and every tag.
-            _Cmd.ID = 0x06;
-            _Cmd.CmdType = 0xcb;
+            _Cmd.ID = (byte)Report.HID;
+            _Cmd.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
             // Tag is the saved function number. Tag 36, and any tag with no case (0, or above 51),
             // sets no bytes and leaves Fname empty. Byte3–Byte6 then keep whatever the entry held
             // before, and the button shows an empty text.

@@ -54,7 +54,8 @@ namespace MG400
 
         /// <summary>
         /// A number badge opens the function picker for the diagram button it names (the pairing
-        /// of btnNum1_MouseEnter); one picker at a time, until its close message (0x465) frees it.
+        /// of btnNum1_MouseEnter); one picker at a time, until its close message
+        /// (WM_FUNCTION_CLOSE) frees it.
         /// </summary>
         private void btnNum1_Click(object sender, EventArgs e)
         {

@@ -274,11 +274,11 @@ namespace MG400
         protected override void WndProc(ref Message m)
         {
             // 0x10 is WM_CLOSE. Every way of closing (cancel, confirm, the close image) passes
-            // here, so the owner window gets message 0x465 each time. PostMessage queues it
+            // here, so the owner window gets WM_FUNCTION_CLOSE each time. PostMessage queues it
             // without waiting, and it is posted before the base class carries out the close.
             if (m.Msg == 0x10)
             {
-                FileIO.PostMessage(_ownerHandle, 0x465, 1000, 0);
+                FileIO.PostMessage(_ownerHandle, (uint)WindowsMessage.WM_FUNCTION_CLOSE, 1000, 0);
             }
             base.WndProc(ref m);
         }
@@ -482,8 +482,8 @@ namespace MG400
             _Cmd.FunctionKey = DeviceInfo.KeyFunction[_Cmd.MouseIndex].ToString();
             _Cmd.isKeySend = false;
             _Cmd.DPISetting &= number == 36;
-            _Cmd.ID = (byte)(6);
-            _Cmd.CmdType = 0xCB;
+            _Cmd.ID = (byte)Report.HID;
+            _Cmd.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
             switch (b.Description)
             {
                 case "1":
@@ -719,8 +719,8 @@ namespace MG400
                     break;
 
                 case "101":
-                    _Cmd.ID = 6;
-                    _Cmd.CmdType = 0xCB;
+                    _Cmd.ID = (byte)Report.HID;
+                    _Cmd.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                     _Cmd.Byte3 = (byte)(0x11 + _Cmd.MouseIndex);
                     _Cmd.Byte4 = 0;
                     _Cmd.Byte5 = 0x02;
@@ -728,8 +728,8 @@ namespace MG400
                     break;
 
                 case "102":
-                    _Cmd.ID = 6;
-                    _Cmd.CmdType = 0xCB;
+                    _Cmd.ID = (byte)Report.HID;
+                    _Cmd.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                     _Cmd.Byte3 = (byte)(0x11 + _Cmd.MouseIndex);
                     _Cmd.Byte4 = 0;
                     _Cmd.Byte5 = 0x04;
@@ -737,8 +737,8 @@ namespace MG400
                     break;
 
                 case "103":
-                    _Cmd.ID = 6;
-                    _Cmd.CmdType = 0xCB;
+                    _Cmd.ID = (byte)Report.HID;
+                    _Cmd.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                     _Cmd.Byte3 = (byte)(0x11 + _Cmd.MouseIndex);
                     _Cmd.Byte4 = 0;
                     _Cmd.Byte5 = 0;
@@ -746,8 +746,8 @@ namespace MG400
                     break;
 
                 case "104":
-                    _Cmd.ID = 6;
-                    _Cmd.CmdType = 0xCB;
+                    _Cmd.ID = (byte)Report.HID;
+                    _Cmd.CmdType = (byte)HIDCMDTYPE.HID_KEYFUNCTION_CUSTOM;
                     _Cmd.Byte3 = (byte)(0x11 + _Cmd.MouseIndex);
                     _Cmd.Byte4 = 0;
                     _Cmd.Byte5 = 0;
