@@ -43,12 +43,12 @@ namespace MG400
 
             Count++;
             // Count is raised before the name is built, so numbering continues from its current
-            // value. Doubled backslashes are accepted by Windows path handling.
-            string filePath = "C:\\\\XML\\\\" + Count + ".xml";
+            // value.
+            string filePath = "C:\\XML\\" + Count + ".xml";
 
-            if (!Directory.Exists("C:\\\\XML\\\\"))
+            if (!Directory.Exists("C:\\XML\\"))
             {
-                Directory.CreateDirectory("C:\\\\XML\\\\");
+                Directory.CreateDirectory("C:\\XML\\");
             }
             if (!File.Exists(filePath))
             {
@@ -69,7 +69,7 @@ namespace MG400
                 // Only one further number is tried. If that file also exists, nothing is written,
                 // but Count has still advanced by two.
                 Count++;
-                filePath = "C:\\\\XML\\\\" + Count + ".xml";
+                filePath = "C:\\XML\\" + Count + ".xml";
                 if (!File.Exists(filePath))
                 {
                     File.Create(filePath).Close();
@@ -94,11 +94,11 @@ namespace MG400
             txtCount++;
             // This follows the same numbering rule as the XML files, using txtCount and its own
             // folder.
-            string filePath = "C:\\\\File\\\\" + txtCount + ".txt";
+            string filePath = "C:\\File\\" + txtCount + ".txt";
 
-            if (!Directory.Exists("C:\\\\File\\\\"))
+            if (!Directory.Exists("C:\\File\\"))
             {
-                Directory.CreateDirectory("C:\\\\File\\\\");
+                Directory.CreateDirectory("C:\\File\\");
             }
 
             if (!File.Exists(filePath))
@@ -114,7 +114,7 @@ namespace MG400
             else
             {
                 txtCount++;
-                filePath = "C:\\\\File\\\\" + txtCount + ".txt";
+                filePath = "C:\\File\\" + txtCount + ".txt";
                 if (!File.Exists(filePath))
                 {
                     FileStream f = new FileStream(filePath, FileMode.Create, FileAccess.Write);

@@ -230,7 +230,6 @@ namespace MG400
             btnConfig.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             btnLed.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             btnMacro.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
-            btnMacro.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             btnSetting.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             btnApply.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
             btnOk.Font = new Font(DeviceInfo._fontname, 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)134);
@@ -329,7 +328,6 @@ namespace MG400
             // button away from DPI Switch drops the flag.
             _Cmd.DPISetting = false;
             _Cmd.KeyName = btn.Name;
-            _Cmd = this.MouseCmdList[Index];
             _Cmd.MouseIndex = (byte)(Index);
             // ID and CmdType are the same for all nine buttons and every tag.
             _Cmd.ID = (byte)Report.HID;
